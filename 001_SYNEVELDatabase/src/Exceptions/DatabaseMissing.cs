@@ -1,0 +1,14 @@
+using System;
+
+namespace SYNEVEL.Database.Exceptions
+{
+    /// <summary>
+    /// Thrown when the target database is not found, before any transaction is started.
+    /// </summary>
+    class DatabaseMissing : Exception
+    {
+        public DatabaseMissing()
+            : base(String.Format("Database does not exist."))
+        { }
+    }
+}

@@ -1,0 +1,21 @@
+#define T_USE_REMOVE_RESULT_FOR_PD
+using System.Data.SqlClient;
+using System.IO.IsolatedStorage;
+using System.Security.Cryptography.X509Certificates;
+using System.Windows.Forms;
+using SYNEVEL.ApplicationBlocks.Data;
+using TalriDor.Forms;
+using TalriDor.Reports;
+using SYNEVEL.Tools;
+
+
+namespace TalriDor.Forms
+{
+    public partial class InvoiceForm : Form
+    {
+        /// <summary>
+        /// Selects whether the invoice form creates a new invoice or edits an existing one.
+        /// </summary>
+        public enum FormMode { New, Edit };
+    }
+}
