@@ -751,7 +751,7 @@ namespace TalriDor.Forms
             frm.Dispose();
             // A new invoice passes 2 and an existing one passes 1. The books are then reloaded
             // because company settings may have changed.
-            if (Mode == InvoiceMode.New)
+            if (Mode == FormMode.New)
                 InitUserCompanyInfo(2);
             else
                 InitUserCompanyInfo(1);

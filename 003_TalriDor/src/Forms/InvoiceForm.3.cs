@@ -56,6 +56,8 @@ namespace TalriDor.Forms
         /// </summary>
         private void comboBoxInvoiceVATRate_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!this.comboBoxInvoiceVATRate.Focused)
+                return;
             this.tblInvoicesBindingSource.EndEdit();
             // The form edits a single invoice, so the header is always row 0 of tblInvoices.
             // EndEdit first pushes any pending bound-control value into that row.
@@ -279,7 +281,7 @@ namespace TalriDor.Forms
             // maximized bounds would restore as a full-screen normal window.
             if (this.WindowState == FormWindowState.Maximized)
             {
-                TalriDor.Properties.Settings.Default.InvoiceFormWindowState = 1;
+                TalriDor.Properties.Settings.Default.InvoiceFormWindowState = (int)FormWindowState.Maximized;
             }
             if (this.WindowState == FormWindowState.Normal)
             {

@@ -13,9 +13,5 @@ namespace TalriDor.Forms
 {
     public partial class InvoiceForm : Form
     {
-        /// <summary>
-        /// Selects whether the invoice form creates a new invoice or edits an existing one.
-        /// </summary>
-        public enum FormMode { New, Edit };
     }
 }
