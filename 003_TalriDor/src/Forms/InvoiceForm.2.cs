@@ -273,8 +273,10 @@ namespace TalriDor.Forms
             if (this.dataGridView1.IsCurrentCellInEditMode && !TryValidateCell())
                 return;
 
-            // Add new record
-            this.tblInvoiceDetailsBindingSource.AddNew();
+            // Add new record (Mono's BindingSource.AddNew would add the AddingNew row to the DataView twice)
+            AddingNewEventArgs ea = new AddingNewEventArgs();
+            this.tblInvoiceDetailsBindingSource_AddingNew(this.tblInvoiceDetailsBindingSource, ea);
+            ((DataRowView)ea.NewObject).EndEdit();
             // EndEdit commits the row built in AddingNew at once. MoveLast then makes it current,
             // so the focus lands on its ItemName cell.
             this.tblInvoiceDetailsBindingSource.EndEdit();

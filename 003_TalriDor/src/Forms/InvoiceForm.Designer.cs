@@ -202,7 +202,6 @@ namespace TalriDor.Forms
             ((System.ComponentModel.ISupportInitialize)(this.tblIncomeInvoicesBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblInvoiceTypesBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblCategoriesBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tblInvoiceDetailsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblInvoicePaymentBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblPartiesBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblCurrenciesBindingSource)).BeginInit();
@@ -236,7 +235,6 @@ namespace TalriDor.Forms
             // 
             this.tblCategoriesBindingSource.DataMember = "tblCategories";
             this.tblCategoriesBindingSource.DataSource = this.dataSetInvoice;
-            this.tblCategoriesBindingSource.Sort = "SortOrder";
             // 
             // tblInvoiceDetailsBindingSource
             // 
@@ -260,13 +258,11 @@ namespace TalriDor.Forms
             // 
             this.tblCurrenciesBindingSource.DataMember = "tblCurrencies";
             this.tblCurrenciesBindingSource.DataSource = this.dataSetInvoice;
-            this.tblCurrenciesBindingSource.Sort = "SortOrder";
             // 
             // tblVATRatesBindingSource
             // 
             this.tblVATRatesBindingSource.DataMember = "tblVATRates";
             this.tblVATRatesBindingSource.DataSource = this.dataSetInvoice;
-            this.tblVATRatesBindingSource.Sort = "Number";
             // 
             // tblMeasuresBindingSource
             // 
@@ -1639,6 +1635,7 @@ namespace TalriDor.Forms
             // 
             // textBoxInvoiceDiscountPercent
             // 
+            this.textBoxInvoiceDiscountPercent.CausesValidation = false;
             this.textBoxInvoiceDiscountPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxInvoiceDiscountPercent.Location = new System.Drawing.Point(70, 45);
             this.textBoxInvoiceDiscountPercent.Name = "textBoxInvoiceDiscountPercent";
@@ -1658,6 +1655,7 @@ namespace TalriDor.Forms
             // 
             // textBoxInvoiceDiscountAmmount
             // 
+            this.textBoxInvoiceDiscountAmmount.CausesValidation = false;
             this.textBoxInvoiceDiscountAmmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxInvoiceDiscountAmmount.Location = new System.Drawing.Point(150, 45);
             this.textBoxInvoiceDiscountAmmount.Name = "textBoxInvoiceDiscountAmmount";
@@ -1815,7 +1813,6 @@ namespace TalriDor.Forms
             ((System.ComponentModel.ISupportInitialize)(this.tblIncomeInvoicesBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblInvoiceTypesBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblCategoriesBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tblInvoiceDetailsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblInvoicePaymentBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblPartiesBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblCurrenciesBindingSource)).EndInit();

@@ -1,0 +1,166 @@
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using TalriDor.Forms;
+using Xunit;
+
+namespace TalriDor.Tests
+{
+    [Collection("Database")]
+    public class InvoiceFormTests
+    {
+        private readonly ServerFixture db;
+
+        public InvoiceFormTests(ServerFixture db)
+        {
+            this.db = db;
+        }
+
+        private object Scalar(string sql, Guid id)
+        {
+            using (SqlConnection conn = new SqlConnection(db.ConnectionString))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@Id", id);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A current user company as NewUserCompanyForm writes it (VAT on the total, book from 1000), with one party.</summary>
+        private Guid NewCompany(int discountTreatment)
+        {
+            Guid company = Guid.NewGuid(), party = Guid.NewGuid();
+            string c = "'{" + company + "}'", p = "'{" + party + "}'";
+            string[] sql = {
+                "INSERT INTO tblCompanies (PKId, Name, HeadQuaters, AddressCountry, AddressCity, AddressZip, AddressStreet, IdNumber, VatNumber, IsVATRegistered, IsPerson) VALUES (" + c + ", 'Фирма " + company + "', 'София', 'България', 'София', '1000', 'ул. 1', '111', 'BG111', 1, 0)",
+                "INSERT INTO tblUserCompanies (PKId, DefaultCompany) VALUES (" + c + ", 0)",
+                "INSERT INTO tblInvoiceBooks (PKId, UserCompanyId, Name, StartNumber, NextNumber, MaxNumber, DefaultBook, Notes) VALUES ('{" + Guid.NewGuid() + "}', " + c + ", 'Серия 1', 1000, 1000, 9999999999, 1, '')",
+                "INSERT INTO tblCategories (PKId, UserCompanyId, SortOrder, Category, Description, DefaultCategory) VALUES ('{" + Guid.NewGuid() + "}', " + c + ", 1, 'Обща', 'Обща категория', 1)",
+                "INSERT INTO tblUserCompanyOptions (UserCompanyId, InvoiceVATTreatment, InvoiceDiscountTreatment, InvoiceUseItemCodes, InvoiceUseTaxableAmmount, InvoicePrintCopies, InvoiceFootnotes, InvoicePrintFootnotes, InvoicePayment, InvoiceCurrency, SupplierAuthorizedPersonName, SupplierAuthorizedPersonCode, SupplierMOLName, SupplierIBAN, InvoiceVATReason, InvoiceNotes) VALUES (" + c + ", 1, " + discountTreatment + ", 0, 0, 0, '', 0, 0, 'BGN', '', '', '', '', '', '')",
+                "INSERT INTO tblCompanies (PKId, Name, AddressCountry, AddressCity, AddressZip, AddressStreet, IdNumber, VatNumber, IsVATRegistered, IsPerson) VALUES (" + p + ", 'Клиент ООД', 'България', 'Пловдив', '4000', 'ул. 2', '222', 'BG222', 1, 0)",
+                "INSERT INTO tblParties (UserCompanyId, PartyId) VALUES (" + c + ", " + p + ")",
+                "INSERT INTO tblPartyCompanyOptions (PartyCompanyId, CustomerMOLName) VALUES (" + p + ", 'Иван Иванов')" };
+            using (SqlConnection conn = new SqlConnection(db.ConnectionString))
+            {
+                conn.Open();
+                foreach (string s in sql)
+                    new SqlCommand(s, conn).ExecuteNonQuery();
+            }
+            UserCompanies.Load();
+            for (int i = 0; i < UserCompanies.Count; i++)
+                if (UserCompanies.GetCompanyName(i) == "Фирма " + company)
+                    UserCompanies.SetCurrent(i);
+            return company;
+        }
+
+        private static InvoiceForm Open(InvoiceForm.FormMode mode, Guid invoice)
+        {
+            InvoiceForm form = new InvoiceForm();
+            form.Mode = mode;
+            form.InvoiceGuid = invoice;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Get<T>(InvoiceForm form, string field)
+        {
+            return (T)typeof(InvoiceForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(InvoiceForm form, string handler, object sender, EventArgs e)
+        {
+            typeof(InvoiceForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender, e });
+        }
+
+        private static void SetLine(InvoiceForm form, int row, string name, double quantity, decimal price)
+        {
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            grid["ItemName", row].Value = name;
+            grid["quantityDataGridViewTextBoxColumn", row].Value = quantity;
+            grid["unitPriceDataGridViewTextBoxColumn", row].Value = price;
+            Call(form, "dataGridView1_CellValidated", grid, new DataGridViewCellEventArgs(grid.Columns["unitPriceDataGridViewTextBoxColumn"].Index, row));
+        }
+
+        private Guid NewInvoice(Guid company)
+        {
+            InvoiceForm form = Open(InvoiceForm.FormMode.New, Guid.Empty);
+            Get<TextBox>(form, "textBoxBuyerName").Text = "Клиент ООД";
+            Call(form, "textBoxBuyerName_Validated", null, EventArgs.Empty);
+            Call(form, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+            SetLine(form, 0, "Стока 1", 2, 10.50m);
+            Call(form, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+            SetLine(form, 1, "Стока 2", 3, 4m);
+            Call(form, "buttonSave_Click", null, EventArgs.Empty);
+            Guid invoice = form.InvoiceGuid;
+            form.Close();
+            form.Dispose();
+            return invoice;
+        }
+
+        [Fact]
+        public void NewInvoiceIsSavedWithTheBooksNumberAndReadsBack()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(DialogResult.No))
+            {
+                Guid company = NewCompany(0);
+                Guid invoice = NewInvoice(company);
+
+                Assert.DoesNotContain("Грешка", watcher.All);
+                Assert.Equal(1000m, Convert.ToDecimal(Scalar("SELECT InvoiceNumber FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(33m, Convert.ToDecimal(Scalar("SELECT InvoiceSubtotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(6.6m, Convert.ToDecimal(Scalar("SELECT InvoiceVATAmmount FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(39.6m, Convert.ToDecimal(Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal("ул. 2", Scalar("SELECT CustomerAddressStreet FROM tblInvoices WHERE PKId = @Id", invoice));
+                Assert.Equal(1001m, Convert.ToDecimal(Scalar("SELECT NextNumber FROM tblInvoiceBooks WHERE UserCompanyId = @Id", company)));
+
+                InvoiceForm form = Open(InvoiceForm.FormMode.Edit, invoice);
+                Assert.Equal("Клиент ООД", Get<TextBox>(form, "textBoxBuyerName").Text);
+                Assert.Equal(2, Get<DataGridView>(form, "dataGridView1").RowCount);
+                Assert.Equal("1000", Get<ComboBox>(form, "comboBoxInvoiceNumber").Text);
+                Assert.StartsWith("39,60", Get<TextBox>(form, "textBoxInvoiceTotal").Text);
+                form.Close();
+                form.Dispose();
+                Assert.DoesNotContain("Грешка", watcher.All);
+            }
+        }
+
+        [Fact]
+        public void EditedLineChangesTheStoredTotal()
+        {
+            using (new DialogWatcher(DialogResult.No))
+            {
+                Guid invoice = NewInvoice(NewCompany(0));
+                InvoiceForm form = Open(InvoiceForm.FormMode.Edit, invoice);
+                SetLine(form, 1, "Стока 2", 5, 4m);
+                Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                form.Close();
+                form.Dispose();
+
+                Assert.Equal(49.2m, Convert.ToDecimal(Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+            }
+        }
+
+        [Fact]
+        public void DiscountThatIsNotANumberIsRefused()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(DialogResult.OK))
+            {
+                NewCompany(2);
+                InvoiceForm form = Open(InvoiceForm.FormMode.New, Guid.Empty);
+                Get<TextBox>(form, "textBoxInvoiceDiscountAmmount").Text = "abc";
+                CancelEventArgs e = new CancelEventArgs();
+                Call(form, "textBoxInvoiceDiscountAmmount_Validating", null, e);
+                watcher.Answer = DialogResult.No;
+                form.Close();
+                form.Dispose();
+
+                Assert.True(e.Cancel);
+                Assert.Contains("Грешка! Невалидно число!", watcher.All);
+            }
+        }
+    }
+}
