@@ -138,12 +138,7 @@ namespace TalriDor.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SET ANSI_NULLS ON
-        ///SET QUOTED_IDENTIFIER ON
-        ///SELECT [id] AS [ID], [Name] AS [Table Source]
-        ///FROM dbo.Me_Table
-        ///WHERE (flag = 1)
-        ///ORDER BY [ID].
+        ///   Looks up a localized string similar to SELECT [filename] AS [name] FROM [master].[dbo].[sysdatabases].
         /// </summary>
         internal static string ListDatabaseScript {
             get {
@@ -282,7 +277,7 @@ namespace TalriDor.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SELECT @@VERSION.
+        ///   Looks up a localized string similar to SELECT [Value] FROM [dbo].[tblSYNEVELInfo] WHERE [Name] = &apos;DB Version&apos;.
         /// </summary>
         internal static string VersionRetrievalScript {
             get {
