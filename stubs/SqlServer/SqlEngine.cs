@@ -527,7 +527,7 @@ namespace SqlServer
             string first = current[0].ToUpperInvariant();
             string prev = current[current.Count - 1].ToUpperInvariant();
             string word = tok.ToUpperInvariant();
-            if (prev == "ON" || prev == "UNION" || prev == "ALL" || prev == "EXCEPT" || prev == "INTERSECT")
+            if (prev == "ON" && (word == "DELETE" || word == "UPDATE") || prev == "UNION" || prev == "ALL" || prev == "EXCEPT" || prev == "INTERSECT")
                 return false;
             if ((first == "BEGIN" || first == "COMMIT" || first == "ROLLBACK") && current.Count == 1)
                 return false;
