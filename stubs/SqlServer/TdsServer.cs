@@ -414,6 +414,20 @@ namespace SqlServer
                     if (!text)
                         return data;
                     return (type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.GetEncoding(1251)).GetString(data);
+                case 0x63: case 0x23: case 0x22:
+                    pos += type == 0x22 ? 4 : 9;
+                    length = BitConverter.ToInt32(msg, pos);
+                    pos += 4;
+                    if (length == -1)
+                        return DBNull.Value;
+                    pos += length;
+                    if (type == 0x22)
+                    {
+                        byte[] image = new byte[length];
+                        Buffer.BlockCopy(msg, pos - length, image, 0, length);
+                        return image;
+                    }
+                    return (type == 0x63 ? Encoding.Unicode : Encoding.GetEncoding(1251)).GetString(msg, pos - length, length);
                 default:
                     throw new IOException("TDS parameter type " + type + " not supported");
             }
