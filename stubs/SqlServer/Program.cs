@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace SqlServer
 {
-    public static class Program
+    static class Program
     {
         public static int Main(string[] args)
         {
@@ -39,7 +39,7 @@ namespace SqlServer
             return 0;
         }
 
-        public static void RunScript(string script, string dataFolder)
+        static void RunScript(string script, string dataFolder)
         {
             using (var engine = new SqlEngine(dataFolder))
                 foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))

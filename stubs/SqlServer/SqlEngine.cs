@@ -10,14 +10,14 @@ using Mono.Data.Sqlite;
 
 namespace SqlServer
 {
-    public class SqlError : Exception
+    class SqlError : Exception
     {
         public int Number;
         public byte Class;
         public SqlError(string message, int number = 50000, byte cls = 16) : base(message) { Number = number; Class = cls; }
     }
 
-    public class Column
+    class Column
     {
         public string Name;
         public string Type;        // uniqueidentifier, bit, tinyint, smallint, int, bigint, float, real, money, decimal, datetime, nvarchar, varbinary
@@ -25,7 +25,7 @@ namespace SqlServer
         public byte Precision, Scale;
     }
 
-    public class Result
+    class Result
     {
         public Column[] Columns;   // null: no result set
         public List<object[]> Rows = new List<object[]>();
@@ -35,7 +35,7 @@ namespace SqlServer
         public string NewDatabase;
     }
 
-    public class SqlEngine : IDisposable
+    class SqlEngine : IDisposable
     {
         static readonly Regex GuidText = new Regex(@"^\{?([0-9a-fA-F]{8}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{12})\}?$");
         static readonly HashSet<string> StatementStart = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
