@@ -162,5 +162,28 @@ namespace TalriDor.Tests
                 Assert.Contains("Грешка! Невалидно число!", watcher.All);
             }
         }
+
+        [Fact]
+        public void TheListOpensTheCompanysInvoiceForEdit()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(DialogResult.No))
+            {
+                NewInvoice(NewCompany(0));
+                IncomeInvoicesForm list = new IncomeInvoicesForm();
+                list.Show();
+                Application.DoEvents();
+                DataGridView grid = (DataGridView)typeof(IncomeInvoicesForm).GetField("dataGridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("Клиент ООД", grid["customerNameColumn", 0].Value);
+                watcher.Shown.Clear();
+                watcher.Answering = f => f is InvoiceForm ? DialogResult.Cancel : DialogResult.No;
+                typeof(IncomeInvoicesForm).GetMethod("buttonOpen_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { null, EventArgs.Empty });
+                list.Close();
+                list.Dispose();
+
+                Assert.StartsWith("Фактура\n", watcher.All);
+                Assert.Contains("Клиент ООД", watcher.All);
+            }
+        }
     }
 }
