@@ -273,13 +273,15 @@ namespace TalriDor.Forms
             if (this.dataGridView1.IsCurrentCellInEditMode && !TryValidateCell())
                 return;
 
-            // Add new record (Mono's BindingSource.AddNew would add the AddingNew row to the DataView twice)
+            // Add new record (Mono's BindingSource.AddNew adds the AddingNew row to the DataView
+            // again, which throws, and its grid shows the committed row twice until a reset)
             AddingNewEventArgs ea = new AddingNewEventArgs();
             this.tblInvoiceDetailsBindingSource_AddingNew(this.tblInvoiceDetailsBindingSource, ea);
             ((DataRowView)ea.NewObject).EndEdit();
             // EndEdit commits the row built in AddingNew at once. MoveLast then makes it current,
             // so the focus lands on its ItemName cell.
             this.tblInvoiceDetailsBindingSource.EndEdit();
+            this.tblInvoiceDetailsBindingSource.ResetBindings(false);
             this.tblInvoiceDetailsBindingSource.MoveLast();
 
             int ColIdx = this.dataGridView1.Columns["ItemName"].Index;

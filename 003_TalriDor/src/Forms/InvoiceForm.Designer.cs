@@ -484,9 +484,9 @@ namespace TalriDor.Forms
             // textBoxSupplierAddressStreet
             // 
             this.textBoxSupplierAddressStreet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAddressStreet", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxSupplierAddressStreet.Location = new System.Drawing.Point(55, 3);
+            this.textBoxSupplierAddressStreet.Location = new System.Drawing.Point(60, 3);
             this.textBoxSupplierAddressStreet.Name = "textBoxSupplierAddressStreet";
-            this.textBoxSupplierAddressStreet.Size = new System.Drawing.Size(110, 20);
+            this.textBoxSupplierAddressStreet.Size = new System.Drawing.Size(105, 20);
             this.textBoxSupplierAddressStreet.TabIndex = 1;
             // 
             // label9
@@ -501,9 +501,9 @@ namespace TalriDor.Forms
             // textBoxSupplierAddressTown
             // 
             this.textBoxSupplierAddressTown.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAddressCity", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxSupplierAddressTown.Location = new System.Drawing.Point(55, 29);
+            this.textBoxSupplierAddressTown.Location = new System.Drawing.Point(60, 29);
             this.textBoxSupplierAddressTown.Name = "textBoxSupplierAddressTown";
-            this.textBoxSupplierAddressTown.Size = new System.Drawing.Size(110, 20);
+            this.textBoxSupplierAddressTown.Size = new System.Drawing.Size(105, 20);
             this.textBoxSupplierAddressTown.TabIndex = 2;
             // 
             // label7
@@ -518,9 +518,9 @@ namespace TalriDor.Forms
             // textBoxSupplierAddressZIP
             // 
             this.textBoxSupplierAddressZIP.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAddressZIP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxSupplierAddressZIP.Location = new System.Drawing.Point(55, 55);
+            this.textBoxSupplierAddressZIP.Location = new System.Drawing.Point(60, 55);
             this.textBoxSupplierAddressZIP.Name = "textBoxSupplierAddressZIP";
-            this.textBoxSupplierAddressZIP.Size = new System.Drawing.Size(110, 20);
+            this.textBoxSupplierAddressZIP.Size = new System.Drawing.Size(105, 20);
             this.textBoxSupplierAddressZIP.TabIndex = 3;
             // 
             // label4
@@ -535,9 +535,9 @@ namespace TalriDor.Forms
             // textBoxSupplierAddressCountry
             // 
             this.textBoxSupplierAddressCountry.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAddressCountry", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxSupplierAddressCountry.Location = new System.Drawing.Point(55, 81);
+            this.textBoxSupplierAddressCountry.Location = new System.Drawing.Point(60, 81);
             this.textBoxSupplierAddressCountry.Name = "textBoxSupplierAddressCountry";
-            this.textBoxSupplierAddressCountry.Size = new System.Drawing.Size(110, 20);
+            this.textBoxSupplierAddressCountry.Size = new System.Drawing.Size(105, 20);
             this.textBoxSupplierAddressCountry.TabIndex = 4;
             // 
             // panelSupplierRight
@@ -822,9 +822,9 @@ namespace TalriDor.Forms
             this.comboBoxInvoiceType.DisplayMember = "Type";
             this.comboBoxInvoiceType.ValueMember = "PKId";
             this.comboBoxInvoiceType.FormattingEnabled = true;
-            this.comboBoxInvoiceType.Location = new System.Drawing.Point(80, 19);
+            this.comboBoxInvoiceType.Location = new System.Drawing.Point(90, 19);
             this.comboBoxInvoiceType.Name = "comboBoxInvoiceType";
-            this.comboBoxInvoiceType.Size = new System.Drawing.Size(188, 21);
+            this.comboBoxInvoiceType.Size = new System.Drawing.Size(178, 21);
             this.comboBoxInvoiceType.TabIndex = 1;
             this.comboBoxInvoiceType.SelectionChangeCommitted += new System.EventHandler(this.comboBoxInvoiceType_SelectionChangeCommitted);
             // 
@@ -842,9 +842,9 @@ namespace TalriDor.Forms
             this.comboBoxInvoiceNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxInvoiceNumber.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.tblInvoicesBindingSource, "InvoiceNumber", true));
             this.comboBoxInvoiceNumber.FormattingEnabled = true;
-            this.comboBoxInvoiceNumber.Location = new System.Drawing.Point(80, 46);
+            this.comboBoxInvoiceNumber.Location = new System.Drawing.Point(90, 46);
             this.comboBoxInvoiceNumber.Name = "comboBoxInvoiceNumber";
-            this.comboBoxInvoiceNumber.Size = new System.Drawing.Size(156, 21);
+            this.comboBoxInvoiceNumber.Size = new System.Drawing.Size(146, 21);
             this.comboBoxInvoiceNumber.TabIndex = 2;
             // 
             // buttonInvoiceBooks
@@ -871,9 +871,9 @@ namespace TalriDor.Forms
             // 
             this.dateTimePickerInvoiceDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblInvoicesBindingSource, "InvoiceDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dateTimePickerInvoiceDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePickerInvoiceDate.Location = new System.Drawing.Point(80, 73);
+            this.dateTimePickerInvoiceDate.Location = new System.Drawing.Point(90, 73);
             this.dateTimePickerInvoiceDate.Name = "dateTimePickerInvoiceDate";
-            this.dateTimePickerInvoiceDate.Size = new System.Drawing.Size(188, 20);
+            this.dateTimePickerInvoiceDate.Size = new System.Drawing.Size(178, 20);
             this.dateTimePickerInvoiceDate.TabIndex = 4;
             // 
             // label29
@@ -889,9 +889,9 @@ namespace TalriDor.Forms
             // 
             this.dateTimePickerInvoiceReceiveDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblInvoicesBindingSource, "InvoiceSupplyOrPaymentDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dateTimePickerInvoiceReceiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePickerInvoiceReceiveDate.Location = new System.Drawing.Point(80, 99);
+            this.dateTimePickerInvoiceReceiveDate.Location = new System.Drawing.Point(90, 99);
             this.dateTimePickerInvoiceReceiveDate.Name = "dateTimePickerInvoiceReceiveDate";
-            this.dateTimePickerInvoiceReceiveDate.Size = new System.Drawing.Size(188, 20);
+            this.dateTimePickerInvoiceReceiveDate.Size = new System.Drawing.Size(178, 20);
             this.dateTimePickerInvoiceReceiveDate.TabIndex = 5;
             // 
             // label21
@@ -911,9 +911,9 @@ namespace TalriDor.Forms
             this.comboBoxInvoicePayment.DisplayMember = "Payment";
             this.comboBoxInvoicePayment.ValueMember = "PKId";
             this.comboBoxInvoicePayment.FormattingEnabled = true;
-            this.comboBoxInvoicePayment.Location = new System.Drawing.Point(80, 125);
+            this.comboBoxInvoicePayment.Location = new System.Drawing.Point(90, 125);
             this.comboBoxInvoicePayment.Name = "comboBoxInvoicePayment";
-            this.comboBoxInvoicePayment.Size = new System.Drawing.Size(188, 21);
+            this.comboBoxInvoicePayment.Size = new System.Drawing.Size(178, 21);
             this.comboBoxInvoicePayment.TabIndex = 6;
             // 
             // label20
@@ -928,9 +928,9 @@ namespace TalriDor.Forms
             // textBoxInvoiceLocation
             // 
             this.textBoxInvoiceLocation.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "InvoiceLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxInvoiceLocation.Location = new System.Drawing.Point(80, 152);
+            this.textBoxInvoiceLocation.Location = new System.Drawing.Point(90, 152);
             this.textBoxInvoiceLocation.Name = "textBoxInvoiceLocation";
-            this.textBoxInvoiceLocation.Size = new System.Drawing.Size(188, 20);
+            this.textBoxInvoiceLocation.Size = new System.Drawing.Size(178, 20);
             this.textBoxInvoiceLocation.TabIndex = 7;
             // 
             // panel4
@@ -1052,21 +1052,23 @@ namespace TalriDor.Forms
             // 
             // bindingNavigatorMoveFirstItem
             // 
-            this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorMoveFirstItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveFirstItem.Image")));
             this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
             this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveFirstItem.Text = "Първи ред";
+            this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(37, 22);
+            this.bindingNavigatorMoveFirstItem.Text = "|<";
+            this.bindingNavigatorMoveFirstItem.ToolTipText = "Първи ред";
             // 
             // bindingNavigatorMovePreviousItem
             // 
-            this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorMovePreviousItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMovePreviousItem.Image")));
             this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
             this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMovePreviousItem.Text = "Предишен ред";
+            this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(30, 22);
+            this.bindingNavigatorMovePreviousItem.Text = "<";
+            this.bindingNavigatorMovePreviousItem.ToolTipText = "Предишен ред";
             // 
             // bindingNavigatorSeparator
             // 
@@ -1096,21 +1098,23 @@ namespace TalriDor.Forms
             // 
             // bindingNavigatorMoveNextItem
             // 
-            this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorMoveNextItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveNextItem.Image")));
             this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
             this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveNextItem.Text = "Следващ ред";
+            this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(30, 22);
+            this.bindingNavigatorMoveNextItem.Text = ">";
+            this.bindingNavigatorMoveNextItem.ToolTipText = "Следващ ред";
             // 
             // bindingNavigatorMoveLastItem
             // 
-            this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorMoveLastItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveLastItem.Image")));
             this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
             this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveLastItem.Text = "Последен ред";
+            this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(37, 22);
+            this.bindingNavigatorMoveLastItem.Text = ">|";
+            this.bindingNavigatorMoveLastItem.ToolTipText = "Последен ред";
             // 
             // bindingNavigatorSeparator2
             // 
@@ -1119,22 +1123,22 @@ namespace TalriDor.Forms
             // 
             // bindingNavigatorAddNewItem
             // 
-            this.bindingNavigatorAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorAddNewItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorAddNewItem.Image")));
             this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
             this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorAddNewItem.Size = new System.Drawing.Size(23, 22);
+            this.bindingNavigatorAddNewItem.Size = new System.Drawing.Size(72, 22);
             this.bindingNavigatorAddNewItem.Text = "Нов ред";
             this.bindingNavigatorAddNewItem.Click += new System.EventHandler(this.bindingNavigatorAddNewItem_Click);
             // 
             // bindingNavigatorDeleteItem
             // 
-            this.bindingNavigatorDeleteItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.bindingNavigatorDeleteItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.bindingNavigatorDeleteItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorDeleteItem.Image")));
             this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
             this.bindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorDeleteItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorDeleteItem.Text = "Изтрий реда";
+            this.bindingNavigatorDeleteItem.Size = new System.Drawing.Size(65, 22);
+            this.bindingNavigatorDeleteItem.Text = "Изтрий";
             this.bindingNavigatorDeleteItem.Click += new System.EventHandler(this.bindingNavigatorDeleteItem_Click);
             // 
             // toolStripSeparator1
@@ -1144,19 +1148,19 @@ namespace TalriDor.Forms
             // 
             // toolStripButtonMoveUp
             // 
-            this.toolStripButtonMoveUp.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonMoveUp.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripButtonMoveUp.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonMoveUp.Image")));
             this.toolStripButtonMoveUp.Name = "toolStripButtonMoveUp";
-            this.toolStripButtonMoveUp.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonMoveUp.Size = new System.Drawing.Size(65, 22);
             this.toolStripButtonMoveUp.Text = "Нагоре";
             this.toolStripButtonMoveUp.Click += new System.EventHandler(this.toolStripButtonMoveUp_Click);
             // 
             // toolStripButtonMoveDown
             // 
-            this.toolStripButtonMoveDown.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonMoveDown.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripButtonMoveDown.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonMoveDown.Image")));
             this.toolStripButtonMoveDown.Name = "toolStripButtonMoveDown";
-            this.toolStripButtonMoveDown.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonMoveDown.Size = new System.Drawing.Size(65, 22);
             this.toolStripButtonMoveDown.Text = "Надолу";
             this.toolStripButtonMoveDown.Click += new System.EventHandler(this.toolStripButtonMoveDown_Click);
             // 
@@ -1190,11 +1194,11 @@ namespace TalriDor.Forms
             // 
             // toolStripButtonCurrencyRates
             // 
-            this.toolStripButtonCurrencyRates.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonCurrencyRates.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripButtonCurrencyRates.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonCurrencyRates.Image")));
             this.toolStripButtonCurrencyRates.Name = "toolStripButtonCurrencyRates";
-            this.toolStripButtonCurrencyRates.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButtonCurrencyRates.Text = "Курсове на валутите";
+            this.toolStripButtonCurrencyRates.Size = new System.Drawing.Size(72, 22);
+            this.toolStripButtonCurrencyRates.Text = "Курсове";
             // 
             // dataGridView1
             // 
@@ -1351,9 +1355,9 @@ namespace TalriDor.Forms
             // 
             this.comboBoxSupplierSastavilName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAuthorizedPersonName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBoxSupplierSastavilName.FormattingEnabled = true;
-            this.comboBoxSupplierSastavilName.Location = new System.Drawing.Point(70, 19);
+            this.comboBoxSupplierSastavilName.Location = new System.Drawing.Point(78, 19);
             this.comboBoxSupplierSastavilName.Name = "comboBoxSupplierSastavilName";
-            this.comboBoxSupplierSastavilName.Size = new System.Drawing.Size(278, 21);
+            this.comboBoxSupplierSastavilName.Size = new System.Drawing.Size(270, 21);
             this.comboBoxSupplierSastavilName.TabIndex = 1;
             this.comboBoxSupplierSastavilName.SelectionChangeCommitted += new System.EventHandler(this.comboBoxSupplierSastavilName_SelectionChangeCommitted);
             // 
@@ -1371,9 +1375,9 @@ namespace TalriDor.Forms
             // labelSupplierUserCode
             // 
             this.labelSupplierUserCode.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "SupplierAuthorizedPersonCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.labelSupplierUserCode.Location = new System.Drawing.Point(70, 48);
+            this.labelSupplierUserCode.Location = new System.Drawing.Point(78, 48);
             this.labelSupplierUserCode.Name = "labelSupplierUserCode";
-            this.labelSupplierUserCode.Size = new System.Drawing.Size(278, 13);
+            this.labelSupplierUserCode.Size = new System.Drawing.Size(270, 13);
             this.labelSupplierUserCode.TabIndex = 3;
             // 
             // linkLabelInvoiceVATReason
@@ -1391,9 +1395,9 @@ namespace TalriDor.Forms
             // 
             this.textBoxInvoiceVATReason.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblInvoicesBindingSource, "InvoiceVATReason", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxInvoiceVATReason.ReadOnly = true;
-            this.textBoxInvoiceVATReason.Location = new System.Drawing.Point(70, 69);
+            this.textBoxInvoiceVATReason.Location = new System.Drawing.Point(78, 69);
             this.textBoxInvoiceVATReason.Name = "textBoxInvoiceVATReason";
-            this.textBoxInvoiceVATReason.Size = new System.Drawing.Size(278, 20);
+            this.textBoxInvoiceVATReason.Size = new System.Drawing.Size(270, 20);
             this.textBoxInvoiceVATReason.TabIndex = 5;
             // 
             // linkLabelNotes
@@ -1413,9 +1417,9 @@ namespace TalriDor.Forms
             this.textBoxNotes.Multiline = true;
             this.textBoxNotes.ReadOnly = true;
             this.textBoxNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxNotes.Location = new System.Drawing.Point(70, 95);
+            this.textBoxNotes.Location = new System.Drawing.Point(78, 95);
             this.textBoxNotes.Name = "textBoxNotes";
-            this.textBoxNotes.Size = new System.Drawing.Size(278, 80);
+            this.textBoxNotes.Size = new System.Drawing.Size(270, 80);
             this.textBoxNotes.TabIndex = 7;
             // 
             // groupBoxSupplier2
