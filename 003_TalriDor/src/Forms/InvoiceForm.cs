@@ -267,11 +267,11 @@ namespace TalriDor.Forms
 					return;
 				}
 				InitControls();
-				tblInvoicesBindingSource.ResetBindings(false); // Mono shows the row's new values only after a reset
 				// A brand-new invoice cannot already be cancelled, so the checkbox stays off until
 				// the invoice exists.
 				checkBoxInvoiceCancelled.Enabled = false;
 			}
+			tblInvoicesBindingSource.ResetBindings(false); // Mono shows values written to the row only after a reset
 
 			Cursor = Cursors.Default;
 		}
