@@ -443,6 +443,7 @@ namespace TalriDor.Forms
         /// </summary>
         private void textBoxInvoiceDiscountAmmount_Validated(object sender, EventArgs e)
         {
+            if (this.textBoxInvoiceDiscountAmmount.ReadOnly) return; // nothing to take from a box the user cannot fill
             string s = this.textBoxInvoiceDiscountAmmount.Text;
             int index = s.IndexOf(' ');
             if (index >= 0)
@@ -462,6 +463,7 @@ namespace TalriDor.Forms
         /// </summary>
         private void textBoxInvoiceDiscountAmmount_Validating(object sender, CancelEventArgs e)
         {
+            if (this.textBoxInvoiceDiscountAmmount.ReadOnly) return; // nothing to take from a box the user cannot fill
             string str = this.textBoxInvoiceDiscountAmmount.Text;
             int index = str.IndexOf(' ');
             if (index >= 0)
