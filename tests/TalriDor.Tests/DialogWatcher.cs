@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace TalriDor.Tests
 {
     /// <summary>
-    /// Create on the test thread before the code that calls ShowDialog: every modal form
+    /// Create on the test thread before the code that calls ShowDialog: every modal form of this thread
     /// that opens is recorded (its caption and all its controls' texts, or a MessageBox's text) and closed with Answer,
     /// or with what Answering returns for it (None leaves that form open and unrecorded).
     /// </summary>
@@ -23,7 +23,7 @@ namespace TalriDor.Tests
             Answer = answer;
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired && f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToList())
                 {
                     DialogResult result = Answering != null ? Answering(f) : Answer;
                     if (result == DialogResult.None)
