@@ -15,9 +15,6 @@ namespace TalriDor {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblInvoicesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             public event tblInvoicesRowChangeEventHandler tblInvoicesRowDeleted;
@@ -392,16 +389,16 @@ namespace TalriDor {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tblInvoicesRowChanged != null)) {
-                    this.tblInvoicesRowChanged(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
+                if ((this.tblInvoicesRowChangedEvent != null)) {
+                    this.tblInvoicesRowChangedEvent(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.tblInvoicesRowChanging != null)) {
-                    this.tblInvoicesRowChanging(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
+                if ((this.tblInvoicesRowChangingEvent != null)) {
+                    this.tblInvoicesRowChangingEvent(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -416,8 +413,8 @@ namespace TalriDor {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tblInvoicesRowDeleting != null)) {
-                    this.tblInvoicesRowDeleting(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
+                if ((this.tblInvoicesRowDeletingEvent != null)) {
+                    this.tblInvoicesRowDeletingEvent(this, new tblInvoicesRowChangeEvent(((tblInvoicesRow)(e.Row)), e.Action));
                 }
             }
             

@@ -8,8 +8,6 @@ namespace TalriDor {
         ///</summary>
         public partial class tblInvoiceBooksRow : global::System.Data.DataRow {
             
-            private tblInvoiceBooksDataTable tabletblInvoiceBooks;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNotesNull() {
                 this[this.tabletblInvoiceBooks.NotesColumn] = global::System.Convert.DBNull;

@@ -231,9 +231,9 @@ namespace TalriDor {
             public decimal InvoiceTaxableAmmountNational {
                 get {
                     try {
-                        // This is the national-currency counterpart of InvoiceTaxableAmmount. This
-                        // file gives it no Is...Null companion, yet it still throws
-                        // StrongTypingException on DBNull.
+                        // This is the national-currency counterpart of InvoiceTaxableAmmount. It
+                        // throws StrongTypingException on DBNull, so guard with
+                        // IsInvoiceTaxableAmmountNationalNull.
                         return ((decimal)(this[this.tabletblInvoices.InvoiceTaxableAmmountNationalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
