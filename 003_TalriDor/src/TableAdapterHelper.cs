@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Reflection;
+
+namespace TalriDor
+{
+    /// <summary>
+    /// Общи връзка и транзакция за генерираните TableAdapter-и
+    /// </summary>
+    public static class TableAdapterHelper
+    {
+        public static void SetConnection(object tableAdapter, SqlConnection connection)
+        {
+            GetProperty(tableAdapter, "Connection").SetValue(tableAdapter, connection, null);
+        }
+
+        public static SqlTransaction BeginTransaction(object tableAdapter)
+        {
+            SqlConnection connection = (SqlConnection)GetProperty(tableAdapter, "Connection").GetValue(tableAdapter, null);
+            if (connection.State == ConnectionState.Closed)
+                connection.Open();
+            SqlTransaction transaction = connection.BeginTransaction();
+            SetTransaction(tableAdapter, transaction);
+            return transaction;
+        }
+
+        public static void SetTransaction(object tableAdapter, SqlTransaction transaction)
+        {
+            SetConnection(tableAdapter, transaction.Connection);
+            SqlDataAdapter adapter = (SqlDataAdapter)GetProperty(tableAdapter, "Adapter").GetValue(tableAdapter, null);
+            SqlCommand[] commands = (SqlCommand[])GetProperty(tableAdapter, "CommandCollection").GetValue(tableAdapter, null);
+            foreach (SqlCommand command in new SqlCommand[] { adapter.InsertCommand, adapter.UpdateCommand, adapter.DeleteCommand })
+            {
+                if (command != null)
+                    command.Transaction = transaction;
+            }
+            foreach (SqlCommand command in commands)
+            {
+                if (command != null)
+                    command.Transaction = transaction;
+            }
+        }
+
+        private static PropertyInfo GetProperty(object tableAdapter, string name)
+        {
+            return tableAdapter.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+        }
+    }
+}
