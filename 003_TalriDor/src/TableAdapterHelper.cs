@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
@@ -28,18 +27,7 @@ namespace TalriDor
         public static void SetTransaction(object tableAdapter, SqlTransaction transaction)
         {
             SetConnection(tableAdapter, transaction.Connection);
-            SqlDataAdapter adapter = (SqlDataAdapter)GetProperty(tableAdapter, "Adapter").GetValue(tableAdapter, null);
-            SqlCommand[] commands = (SqlCommand[])GetProperty(tableAdapter, "CommandCollection").GetValue(tableAdapter, null);
-            foreach (SqlCommand command in new SqlCommand[] { adapter.InsertCommand, adapter.UpdateCommand, adapter.DeleteCommand })
-            {
-                if (command != null)
-                    command.Transaction = transaction;
-            }
-            foreach (SqlCommand command in commands)
-            {
-                if (command != null)
-                    command.Transaction = transaction;
-            }
+            GetProperty(tableAdapter, "Transaction").SetValue(tableAdapter, transaction, null);
         }
 
         private static PropertyInfo GetProperty(object tableAdapter, string name)
