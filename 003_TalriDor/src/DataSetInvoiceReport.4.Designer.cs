@@ -1406,6 +1406,21 @@ namespace TalriDor {
                     base(rb) {
                 this.tabletblInvoices = ((tblInvoicesDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceCurrency {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblInvoices.InvoiceCurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceCurrency\' in table \'tblInvoices\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblInvoices.InvoiceCurrencyColumn] = value;
+                }
+            }
         }
         
         /// <summary>
