@@ -1,0 +1,32 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalriDor.Forms
+{
+    /// <summary>
+    /// Съдебна регистрация на фирмата
+    /// </summary>
+    public partial class CompanyLegalRegistrationForm : CompanyPageForm
+    {
+        public CompanyLegalRegistrationForm()
+        {
+            InitializeComponent();
+        }
+
+        protected override DataTable PageTable
+        {
+            get { return dataSetCompanies.tblCompanies; }
+        }
+
+        protected override void EndEdit()
+        {
+            tblCompaniesBindingSource.EndEdit();
+        }
+
+        private void CompanyLegalRegistrationForm_Load(object sender, EventArgs e)
+        {
+            tblCompaniesTableAdapter.FillByCompanyId(dataSetCompanies.tblCompanies, CompanyGuid);
+        }
+    }
+}

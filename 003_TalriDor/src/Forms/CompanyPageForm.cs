@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalriDor.Forms
+{
+    /// <summary>
+    /// Основа на страниците с данни на фирмата, показвани в UserCompanyForm и PartyCompanyForm:
+    /// записва таблицата на страницата и пита за незаписаните промени при затваряне
+    /// </summary>
+    public class CompanyPageForm : Form
+    {
+        public Guid CompanyGuid = Guid.Empty;
+        public bool isUserCompany = false;
+
+        public CompanyPageForm()
+        {
+            this.FormClosing += new FormClosingEventHandler(this.CompanyPageForm_FormClosing);
+        }
+
+        /// <summary>
+        /// Таблицата, която страницата редактира (null за страниците без данни)
+        /// </summary>
+        protected virtual DataTable PageTable
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Приключва редакцията в контролите на страницата
+        /// </summary>
+        protected virtual void EndEdit()
+        {
+        }
+
+        protected virtual bool SaveData()
+        {
+            EndEdit();
+            return TableSaver.Save(this, PageTable, "PKId");
+        }
+
+        protected void buttonSave_Click(object sender, EventArgs e)
+        {
+            SaveData();
+        }
+
+        private void CompanyPageForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (PageTable == null)
+            {
+                return;
+            }
+            EndEdit();
+            if (PageTable.GetChanges() == null)
+            {
+                return;
+            }
+            DialogResult result = MessageBox.Show(this, "Да се запишат ли промените?", this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Cancel || (result == DialogResult.Yes && !SaveData()))
+            {
+                e.Cancel = true;
+            }
+        }
+    }
+}

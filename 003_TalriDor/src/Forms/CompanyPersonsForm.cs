@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalriDor.Forms
+{
+    /// <summary>
+    /// Служители на фирмата
+    /// </summary>
+    public partial class CompanyPersonsForm : CompanyPageForm
+    {
+        public CompanyPersonsForm()
+        {
+            InitializeComponent();
+        }
+
+        protected override DataTable PageTable
+        {
+            get { return dataSetPersons.tblPersons; }
+        }
+
+        protected override void EndEdit()
+        {
+            tblPersonsBindingSource.EndEdit();
+        }
+
+        private void CompanyPersonsForm_Load(object sender, EventArgs e)
+        {
+            tblPersonsTableAdapter.FillByCompanyId(dataSetPersons.tblPersons, CompanyGuid);
+        }
+
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            DataRowView row = (DataRowView)tblPersonsBindingSource.AddNew();
+            row["PKId"] = Guid.NewGuid();
+            row["CompanyId"] = CompanyGuid;
+            row["SortOrder"] = tblPersonsBindingSource.Count;
+            row["Name"] = "";
+            row["EMail"] = "";
+            row["Phone"] = "";
+            row["MobilePhone"] = "";
+            row["EGN"] = "";
+            row["IdCard"] = "";
+            row["UserCode"] = "";
+            row["Notes"] = "";
+            tblPersonsBindingSource.EndEdit();
+        }
+
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            if (tblPersonsBindingSource.Current != null)
+            {
+                tblPersonsBindingSource.RemoveCurrent();
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalriDor.Forms
+{
+    /// <summary>
+    /// Фирма потребител: фактурните серии (кочани) на фирмата
+    /// </summary>
+    public partial class UserCompanyOldForm : Form
+    {
+        public enum FormMode
+        {
+            New,
+            Edit
+        }
+
+        public FormMode Mode = FormMode.Edit;
+        public Guid UserCompanyGuid = Guid.Empty;
+        public bool EditInvoiceBooks = false;
+
+        public UserCompanyOldForm()
+        {
+            InitializeComponent();
+        }
+
+        private void UserCompanyOldForm_Load(object sender, EventArgs e)
+        {
+            tblInvoiceBooksTableAdapter.FillByUserCompany(dataSetInvoice.tblInvoiceBooks, UserCompanyGuid);
+        }
+
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            DataRowView row = (DataRowView)tblInvoiceBooksBindingSource.AddNew();
+            row["PKId"] = Guid.NewGuid();
+            row["UserCompanyId"] = UserCompanyGuid;
+            row["Name"] = "Серия " + tblInvoiceBooksBindingSource.Count.ToString();
+            row["StartNumber"] = 1m;
+            row["NextNumber"] = 1m;
+            row["MaxNumber"] = 9999999999m;
+            row["DefaultBook"] = false;
+            row["Notes"] = "";
+            tblInvoiceBooksBindingSource.EndEdit();
+        }
+
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            if (tblInvoiceBooksBindingSource.Current != null)
+            {
+                tblInvoiceBooksBindingSource.RemoveCurrent();
+            }
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            tblInvoiceBooksBindingSource.EndEdit();
+            if (!TableSaver.Save(this, dataSetInvoice.tblInvoiceBooks, "PKId"))
+            {
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
