@@ -24,6 +24,11 @@ namespace TalriDor.Forms
             tblAccountsBindingSource.EndEdit();
         }
 
+        protected override void UpdateTable()
+        {
+            tblAccountsTableAdapter.Update(dataSetAccounts.tblAccounts);
+        }
+
         private void CompanyBankAccountsForm_Load(object sender, EventArgs e)
         {
             tblAccountsTableAdapter.FillByCompanyId(dataSetAccounts.tblAccounts, CompanyGuid);

@@ -24,21 +24,16 @@ namespace TalriDor.Forms
             tblCompaniesBindingSource.EndEdit();
         }
 
-        protected override bool SaveData()
+        protected override void UpdateTable()
         {
-            EndEdit();
             DataRow row = dataSetCompanies.tblCompanies.Rows[0];
             bool nameChanged = row.RowState == DataRowState.Modified && !row["Name", DataRowVersion.Original].Equals(row["Name"]);
-            if (!base.SaveData())
-            {
-                return false;
-            }
-            // Името на фирмата е текстът на корена на дървото в прозореца
+            tblCompaniesTableAdapter.Update(dataSetCompanies.tblCompanies);
+            // името на фирмата е текстът на корена на дървото
             if (nameChanged && MdiParent is UserCompanyForm)
             {
                 ((UserCompanyForm)MdiParent).RefreshTree();
             }
-            return true;
         }
 
         private void CompanyBasicDataForm_Load(object sender, EventArgs e)

@@ -24,10 +24,9 @@ namespace TalriDor.Forms
             tblUserCompanyOptionsBindingSource.EndEdit();
         }
 
-        protected override bool SaveData()
+        protected override void UpdateTable()
         {
-            EndEdit();
-            return TableSaver.Save(this, PageTable, "UserCompanyId");
+            tblUserCompanyOptionsTableAdapter.Update(dataSetUserCompanyOptions.tblUserCompanyOptions);
         }
 
         private void CompanyInvoiceSettingsForm_Load(object sender, EventArgs e)

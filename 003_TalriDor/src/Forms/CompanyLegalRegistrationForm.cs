@@ -24,6 +24,11 @@ namespace TalriDor.Forms
             tblCompaniesBindingSource.EndEdit();
         }
 
+        protected override void UpdateTable()
+        {
+            tblCompaniesTableAdapter.Update(dataSetCompanies.tblCompanies);
+        }
+
         private void CompanyLegalRegistrationForm_Load(object sender, EventArgs e)
         {
             tblCompaniesTableAdapter.FillByCompanyId(dataSetCompanies.tblCompanies, CompanyGuid);

@@ -33,10 +33,32 @@ namespace TalriDor.Forms
         {
         }
 
-        protected virtual bool SaveData()
+        /// <summary>
+        /// Записва таблицата на страницата през нейния TableAdapter
+        /// </summary>
+        protected virtual void UpdateTable()
+        {
+        }
+
+        protected bool SaveData()
         {
             EndEdit();
-            return TableSaver.Save(this, PageTable, "PKId");
+            try
+            {
+                UpdateTable();
+            }
+            catch (Exception ex)
+            {
+                ErrorMessageBoxForm errorMsg = new ErrorMessageBoxForm();
+                errorMsg.MsgCaption = this.Text;
+                errorMsg.MsgText = "Грешка №303!\nГрешка при записване в базата данни!";
+                errorMsg.MsgDetails = ex.Message;
+                errorMsg.MsgIcon = MessageBoxIcon.Exclamation;
+                errorMsg.ShowDialog(this);
+                errorMsg.Dispose();
+                return false;
+            }
+            return true;
         }
 
         protected void buttonSave_Click(object sender, EventArgs e)

@@ -24,6 +24,11 @@ namespace TalriDor.Forms
             tblPersonsBindingSource.EndEdit();
         }
 
+        protected override void UpdateTable()
+        {
+            tblPersonsTableAdapter.Update(dataSetPersons.tblPersons);
+        }
+
         private void CompanyPersonsForm_Load(object sender, EventArgs e)
         {
             tblPersonsTableAdapter.FillByCompanyId(dataSetPersons.tblPersons, CompanyGuid);

@@ -54,8 +54,19 @@ namespace TalriDor.Forms
         private void buttonOK_Click(object sender, EventArgs e)
         {
             tblInvoiceBooksBindingSource.EndEdit();
-            if (!TableSaver.Save(this, dataSetInvoice.tblInvoiceBooks, "PKId"))
+            try
             {
+                tblInvoiceBooksTableAdapter.Update(dataSetInvoice.tblInvoiceBooks);
+            }
+            catch (Exception ex)
+            {
+                ErrorMessageBoxForm errorMsg = new ErrorMessageBoxForm();
+                errorMsg.MsgCaption = this.Text;
+                errorMsg.MsgText = "Грешка №303!\nГрешка при записване в базата данни!";
+                errorMsg.MsgDetails = ex.Message;
+                errorMsg.MsgIcon = MessageBoxIcon.Exclamation;
+                errorMsg.ShowDialog(this);
+                errorMsg.Dispose();
                 return;
             }
             DialogResult = DialogResult.OK;
