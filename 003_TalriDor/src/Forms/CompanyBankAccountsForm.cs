@@ -45,7 +45,7 @@ namespace TalriDor.Forms
             row["BankName"] = "";
             row["Currency"] = "BGN";
             row["Notes"] = "";
-            tblAccountsBindingSource.EndEdit();
+            row.EndEdit();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)

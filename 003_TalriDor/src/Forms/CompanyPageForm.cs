@@ -66,6 +66,32 @@ namespace TalriDor.Forms
             SaveData();
         }
 
+        /// <summary>
+        /// Привързаните контроли маркират реда като променен и когато стойностите му са същите,
+        /// затова се сравняват стойностите
+        /// </summary>
+        private bool HasChanges()
+        {
+            foreach (DataRow row in PageTable.Rows)
+            {
+                if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted)
+                {
+                    return true;
+                }
+                if (row.RowState == DataRowState.Modified)
+                {
+                    foreach (DataColumn column in PageTable.Columns)
+                    {
+                        if (!row[column, DataRowVersion.Original].Equals(row[column]))
+                        {
+                            return true;
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
         private void CompanyPageForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (PageTable == null)
@@ -73,7 +99,7 @@ namespace TalriDor.Forms
                 return;
             }
             EndEdit();
-            if (PageTable.GetChanges() == null)
+            if (!HasChanges())
             {
                 return;
             }

@@ -48,7 +48,7 @@ namespace TalriDor.Forms
             row["IdCard"] = "";
             row["UserCode"] = "";
             row["Notes"] = "";
-            tblPersonsBindingSource.EndEdit();
+            row.EndEdit();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)

@@ -40,7 +40,7 @@ namespace TalriDor.Forms
             row["MaxNumber"] = 9999999999m;
             row["DefaultBook"] = false;
             row["Notes"] = "";
-            tblInvoiceBooksBindingSource.EndEdit();
+            row.EndEdit();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)
