@@ -52,7 +52,6 @@ namespace TalriDor.Forms
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.nameDataGridViewColumn,
             this.defaultCompanyDataGridViewColumn});
-            this.dataGridView1.DataSource = this.userCompaniesBindingSource;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 0);
             this.dataGridView1.MultiSelect = false;

@@ -20,8 +20,9 @@ namespace TalriDor.Forms
 
         private void UserCompaniesForm_Load(object sender, EventArgs e)
         {
-            userCompaniesBindingSource.DataSource = tblUserCompanies;
             LoadUserCompanies();
+            userCompaniesBindingSource.DataSource = tblUserCompanies;
+            dataGridView1.DataSource = userCompaniesBindingSource;
         }
 
         private void LoadUserCompanies()
