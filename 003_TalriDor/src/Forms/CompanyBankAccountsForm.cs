@@ -36,16 +36,17 @@ namespace TalriDor.Forms
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            DataRowView row = (DataRowView)tblAccountsBindingSource.AddNew();
+            DataRow row = dataSetAccounts.tblAccounts.NewRow();
             row["PKId"] = Guid.NewGuid();
             row["CompanyId"] = CompanyGuid;
-            row["SortOrder"] = tblAccountsBindingSource.Count;
+            row["SortOrder"] = tblAccountsBindingSource.Count + 1;
             row["IBAN"] = "";
             row["BIC"] = "";
             row["BankName"] = "";
             row["Currency"] = "BGN";
             row["Notes"] = "";
-            row.EndEdit();
+            dataSetAccounts.tblAccounts.Rows.Add(row);
+            tblAccountsBindingSource.MoveLast();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)

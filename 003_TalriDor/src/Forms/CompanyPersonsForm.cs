@@ -36,10 +36,10 @@ namespace TalriDor.Forms
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            DataRowView row = (DataRowView)tblPersonsBindingSource.AddNew();
+            DataRow row = dataSetPersons.tblPersons.NewRow();
             row["PKId"] = Guid.NewGuid();
             row["CompanyId"] = CompanyGuid;
-            row["SortOrder"] = tblPersonsBindingSource.Count;
+            row["SortOrder"] = tblPersonsBindingSource.Count + 1;
             row["Name"] = "";
             row["EMail"] = "";
             row["Phone"] = "";
@@ -48,7 +48,8 @@ namespace TalriDor.Forms
             row["IdCard"] = "";
             row["UserCode"] = "";
             row["Notes"] = "";
-            row.EndEdit();
+            dataSetPersons.tblPersons.Rows.Add(row);
+            tblPersonsBindingSource.MoveLast();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)

@@ -31,16 +31,17 @@ namespace TalriDor.Forms
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            DataRowView row = (DataRowView)tblInvoiceBooksBindingSource.AddNew();
+            DataRow row = dataSetInvoice.tblInvoiceBooks.NewRow();
             row["PKId"] = Guid.NewGuid();
             row["UserCompanyId"] = UserCompanyGuid;
-            row["Name"] = "Серия " + tblInvoiceBooksBindingSource.Count.ToString();
+            row["Name"] = "Серия " + (tblInvoiceBooksBindingSource.Count + 1).ToString();
             row["StartNumber"] = 1m;
             row["NextNumber"] = 1m;
             row["MaxNumber"] = 9999999999m;
             row["DefaultBook"] = false;
             row["Notes"] = "";
-            row.EndEdit();
+            dataSetInvoice.tblInvoiceBooks.Rows.Add(row);
+            tblInvoiceBooksBindingSource.MoveLast();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)
