@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using SYNEVEL.Tools.UserCompanies;
 using TalriDor.Properties;
 
 namespace TalriDor.Forms

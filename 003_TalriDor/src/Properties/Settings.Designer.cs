@@ -142,5 +142,17 @@ namespace TalriDor.Properties {
                 this["InvoiceFormWindowLocation"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<ArrayOfString xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">\r\n  <string>http://www.nap.bg</string>\r\n  <string>http://www.bnb.bg</string>\r\n</ArrayOfString>")]
+        public global::System.Collections.Specialized.StringCollection FavoriteLinks {
+            get {
+                return ((global::System.Collections.Specialized.StringCollection)(this["FavoriteLinks"]));
+            }
+            set {
+                this["FavoriteLinks"] = value;
+            }
+        }
     }
 }
