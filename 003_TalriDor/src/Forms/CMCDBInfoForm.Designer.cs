@@ -108,10 +108,6 @@ namespace TalriDor.Forms
             this.buttonOK.Text = "ОК";
             this.buttonOK.UseVisualStyleBackColor = true;
             // 
-            // tblSYNEVELInfoTableAdapter
-            // 
-            this.tblSYNEVELInfoTableAdapter.ClearBeforeFill = true;
-            // 
             // CMCDBInfoForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
