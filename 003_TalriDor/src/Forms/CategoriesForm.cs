@@ -31,6 +31,19 @@ namespace TalriDor.Forms
             row.DefaultCategory = false;
         }
 
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            tblCategoriesBindingSource.AddNew();
+        }
+
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            if (tblCategoriesBindingSource.Current != null)
+            {
+                tblCategoriesBindingSource.RemoveCurrent();
+            }
+        }
+
         private void buttonOK_Click(object sender, EventArgs e)
         {
             try

@@ -61,6 +61,19 @@ namespace TalriDor.Forms
             e.Row["UnitPrice"] = 0m;
         }
 
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            tblProductsBindingSource.AddNew();
+        }
+
+        private void buttonDelete_Click(object sender, EventArgs e)
+        {
+            if (tblProductsBindingSource.Current != null)
+            {
+                tblProductsBindingSource.RemoveCurrent();
+            }
+        }
+
         private void buttonOK_Click(object sender, EventArgs e)
         {
             try

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using TalriDor.Forms;
+using Xunit;
+
+namespace TalriDor.Tests
+{
+    [Collection("Database")]
+    public class PartyProductTests
+    {
+        private readonly ServerFixture server;
+
+        public PartyProductTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        private Guid NewCurrentCompany()
+        {
+            Guid company = Guid.NewGuid();
+            using (var conn = new SqlConnection(server.ConnectionString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand("INSERT INTO tblCompanies (PKId, Name) VALUES (@Id, @Name) " +
+                    "INSERT INTO tblUserCompanies (PKId, DefaultCompany) VALUES (@Id, 0)", conn);
+                cmd.Parameters.AddWithValue("@Id", company);
+                cmd.Parameters.AddWithValue("@Name", company.ToString());
+                cmd.ExecuteNonQuery();
+            }
+            UserCompanies.Load();
+            for (int i = 0; i < UserCompanies.Count; i++)
+                if (UserCompanies.GetCompanyName(i) == company.ToString())
+                    UserCompanies.SetCurrent(i);
+            return company;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static void Click(Form form, string button)
+        {
+            Find<Button>(form, button).PerformClick();
+        }
+
+        private static string[] Column(Form form, string grid, string column)
+        {
+            return Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void ProductAddedAndRepricedIsOfferedWithItsPrice()
+        {
+            Guid company = NewCurrentCompany();
+            using (var watcher = new DialogWatcher())
+            {
+                foreach (decimal price in new[] { 0.125m, 7.5m })
+                {
+                    using (var form = new ProductsForm { UserCompanyGuid = company })
+                    {
+                        form.Show();
+                        var products = (BindingSource)Find<DataGridView>(form, "dataGridViewProducts").DataSource;
+                        if (products.Count == 0)
+                            Click(form, "buttonAdd");
+                        var row = (DataRowView)products.Current;
+                        row["ItemCode"] = "A1";
+                        row["ItemName"] = "Болт";
+                        row["UnitOfMeasure"] = "бр";
+                        row["UnitPrice"] = price;
+                        Click(form, "buttonOK");
+                    }
+                    using (var form = new SelectProductForm { UserCompanyGuid = company })
+                    {
+                        form.Show();
+                        Click(form, "buttonOK");
+                        Assert.Equal(DialogResult.OK, form.DialogResult);
+                        Assert.Equal("A1 Болт бр", form.ItemCode + " " + form.ItemName + " " + form.UnitOfMeasure);
+                        Assert.Equal(price, form.UnitPrice);
+                    }
+                }
+                Assert.Empty(watcher.Shown);
+            }
+        }
+
+        [Fact]
+        public void MalformedKeyIsRefusedAndAWellFormedOneIsStoredButDoesNotRegister()
+        {
+            string location = "SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\Version";
+            Registry.CurrentUser.DeleteSubKeyTree(location, false);
+            try
+            {
+                using (var watcher = new DialogWatcher())
+                using (var form = new UserForm())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "textBoxUser").Text = "Иван Петров";
+                    Find<TextBox>(form, "textBoxCompany").Text = "Тест ООД";
+                    Find<TextBox>(form, "textBoxKey").Text = "ABCDE-12345-FGHIJ-67890-KLMN_";
+                    Click(form, "buttonOK");
+                    Assert.Contains("Невалиден ключ", watcher.All);
+                    Assert.Null(Registry.CurrentUser.OpenSubKey(location));
+
+                    Find<TextBox>(form, "textBoxKey").Text = "abcde-12345-fghij-67890-klmno";
+                    Click(form, "buttonOK");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Single(watcher.Shown);
+                }
+                DatabaseHelper.GetDBInfo();
+                Assert.Equal("Иван Петров", DatabaseHelper.TableName);
+                Assert.Equal("Тест ООД", DatabaseHelper.DBName);
+                Assert.False(DatabaseHelper.IsDirty);
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(location, false);
+            }
+        }
+    }
+}
