@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace TalriDor.Forms
@@ -44,12 +45,40 @@ namespace TalriDor.Forms
             }
         }
 
+        /// <summary>
+        /// Записва промените в категориите (адаптерът на DataSetInvoice само ги чете)
+        /// </summary>
+        private void UpdateCategories()
+        {
+            SqlConnection connection = new SqlConnection(Properties.Settings.Default.TalriDorDBConnectionString);
+            SqlDataAdapter adapter = new SqlDataAdapter();
+            adapter.InsertCommand = new SqlCommand("INSERT INTO tblCategories (PKId, UserCompanyId, SortOrder, Category, Description, DefaultCategory) VALUES (@PKId, @UserCompanyId, @SortOrder, @Category, @Description, @DefaultCategory)", connection);
+            adapter.InsertCommand.Parameters.Add("@PKId", SqlDbType.UniqueIdentifier, 0, "PKId");
+            adapter.InsertCommand.Parameters.Add("@UserCompanyId", SqlDbType.UniqueIdentifier, 0, "UserCompanyId");
+            AddCategoryParameters(adapter.InsertCommand);
+            adapter.UpdateCommand = new SqlCommand("UPDATE tblCategories SET SortOrder = @SortOrder, Category = @Category, Description = @Description, DefaultCategory = @DefaultCategory WHERE PKId = @PKId", connection);
+            AddCategoryParameters(adapter.UpdateCommand);
+            adapter.UpdateCommand.Parameters.Add("@PKId", SqlDbType.UniqueIdentifier, 0, "PKId");
+            adapter.DeleteCommand = new SqlCommand("DELETE FROM tblCategories WHERE PKId = @PKId", connection);
+            adapter.DeleteCommand.Parameters.Add("@PKId", SqlDbType.UniqueIdentifier, 0, "PKId");
+            adapter.Update(dataSetInvoice.tblCategories);
+            adapter.Dispose();
+        }
+
+        private static void AddCategoryParameters(SqlCommand command)
+        {
+            command.Parameters.Add("@SortOrder", SqlDbType.Int, 0, "SortOrder");
+            command.Parameters.Add("@Category", SqlDbType.NVarChar, 0, "Category");
+            command.Parameters.Add("@Description", SqlDbType.NVarChar, 0, "Description");
+            command.Parameters.Add("@DefaultCategory", SqlDbType.Bit, 0, "DefaultCategory");
+        }
+
         private void buttonOK_Click(object sender, EventArgs e)
         {
             try
             {
                 tblCategoriesBindingSource.EndEdit();
-                tblCategoriesTableAdapter.Update(dataSetInvoice.tblCategories);
+                UpdateCategories();
             }
             catch (Exception ex)
             {
