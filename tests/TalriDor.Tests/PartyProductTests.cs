@@ -88,6 +88,35 @@ namespace TalriDor.Tests
         }
 
         [Fact]
+        public void UnitAddedAndMovedUpKeepsItsOrderAfterSaving()
+        {
+            NewCurrentCompany();
+            using (var watcher = new DialogWatcher())
+            {
+                using (var form = new MeasuresForm())
+                {
+                    form.Show();
+                    ToolStripItemCollection items = Find<BindingNavigator>(form, "bindingNavigator1").Items;
+                    foreach (string measure in new[] { "бр", "кг" })
+                    {
+                        items["bindingNavigatorAddNewItem"].PerformClick();
+                        var text = Find<TextBox>(form, "textBoxMeasure");
+                        text.Text = measure;
+                        text.DataBindings[0].WriteValue();
+                    }
+                    items["toolStripButtonMoveUp"].PerformClick();
+                    Click(form, "buttonOK");
+                }
+                using (var form = new MeasuresForm())
+                {
+                    form.Show();
+                    Assert.Equal(new[] { "кг", "бр" }, Column(form, "dataGridView1", "Measure"));
+                }
+                Assert.Empty(watcher.Shown);
+            }
+        }
+
+        [Fact]
         public void MalformedKeyIsRefusedAndAWellFormedOneIsStoredButDoesNotRegister()
         {
             string location = "SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\Version";

@@ -91,7 +91,6 @@ namespace TalriDor.Forms
             // 
             this.tblCategoriesBindingSource.DataMember = "tblCategories";
             this.tblCategoriesBindingSource.DataSource = this.dataSetInvoice;
-            this.tblCategoriesBindingSource.Sort = "SortOrder";
             // 
             // dataSetInvoice
             // 

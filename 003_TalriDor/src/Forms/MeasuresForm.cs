@@ -154,7 +154,6 @@ namespace TalriDor.Forms
             // 
             tblMeasuresBindingSource.DataMember = "tblMeasures";
             tblMeasuresBindingSource.DataSource = dataSetMeasures;
-            tblMeasuresBindingSource.Sort = "SortOrder";
             tblMeasuresBindingSource.AddingNew += new AddingNewEventHandler(tblMeasuresBindingSource_AddingNew);
             tblMeasuresBindingSource.CurrentChanged += tblMeasuresBindingSource_CurrentChanged;
             // 
@@ -408,6 +407,7 @@ namespace TalriDor.Forms
             bindingNavigator1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize) (tblMeasuresBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize) (dataSetMeasures)).EndInit();
+            tblMeasuresBindingSource.Sort = "SortOrder";
             panel1.ResumeLayout(false);
             groupBox1.ResumeLayout(false);
             groupBox1.PerformLayout();
@@ -452,7 +452,7 @@ namespace TalriDor.Forms
         {
             // EndEdit commits the new row to the table. Because the new row has the highest
             // SortOrder, MoveLast selects it.
-            tblMeasuresBindingSource.AddNew();
+            tblMeasuresBindingSource_AddingNew(tblMeasuresBindingSource, new AddingNewEventArgs());
             tblMeasuresBindingSource.EndEdit();
             tblMeasuresBindingSource.MoveLast();
 
