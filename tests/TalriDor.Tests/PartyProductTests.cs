@@ -117,6 +117,28 @@ namespace TalriDor.Tests
         }
 
         [Fact]
+        public void CategoryAddedIsSavedForTheCurrentCompany()
+        {
+            Guid company = NewCurrentCompany();
+            using (var watcher = new DialogWatcher())
+            {
+                using (var form = new CategoriesForm())
+                {
+                    form.Show();
+                    Click(form, "buttonAdd");
+                    ((DataRowView)((BindingSource)Find<DataGridView>(form, "dataGridViewCategories").DataSource).Current)["Category"] = "Услуги";
+                    Click(form, "buttonOK");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Empty(watcher.Shown);
+            }
+            var categories = new DataSetInvoice.tblCategoriesDataTable();
+            new DataSetInvoiceTableAdapters.tblCategoriesTableAdapter().FillByUserCompany(categories, company);
+            Assert.Equal(1, categories.Count);
+            Assert.Equal("Услуги", categories[0].Category);
+        }
+
+        [Fact]
         public void MalformedKeyIsRefusedAndAWellFormedOneIsStoredButDoesNotRegister()
         {
             string location = "SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\Version";
