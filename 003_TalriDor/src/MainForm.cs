@@ -46,7 +46,7 @@ namespace TalriDor
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     break;
-                case 1:
+                case 2:
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
