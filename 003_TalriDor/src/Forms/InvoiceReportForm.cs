@@ -21,11 +21,11 @@ namespace TalriDor.Forms
         {
             this.tblInvoicesTableAdapter.FillByInvoice(this.dataSetInvoiceReport.tblInvoices, this.InvoiceGuid);
             this.tblInvoiceDetailsTableAdapter.FillByInvoice(this.dataSetInvoiceReport.tblInvoiceDetails, this.InvoiceGuid);
-            this.tblUserCompanyOptionsTableAdapter.FillByInvoice(this.dataSetInvoiceReport.tblUserCompanyOptions, this.InvoiceGuid);
+            this.tblUserCompanyOptionsTableAdapter.FillByUserCompanyId(this.dataSetInvoiceReport.tblUserCompanyOptions, TalriDor.UserCompanies.GetCurrentCompanyGuid());
 
             foreach (DataSetInvoiceReport.tblInvoicesRow row in this.dataSetInvoiceReport.tblInvoices)
             {
-                this.dataSetInvoiceReport.tblSlovom.AddtblSlovomRow(Slovom.ToText(row.InvoiceTotal, row.InvoiceCurrency));
+                this.dataSetInvoiceReport.tblSlovom.Rows.Add(Slovom.ToText(row.InvoiceTotal, row.InvoiceCurrency));
             }
 
             this.reportViewerInvoice.RefreshReport();
