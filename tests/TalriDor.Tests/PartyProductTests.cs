@@ -38,7 +38,7 @@ namespace TalriDor.Tests
             return company;
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
+        private static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
@@ -51,6 +51,71 @@ namespace TalriDor.Tests
         private static string[] Column(Form form, string grid, string column)
         {
             return Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void PartyAddedIsListedAndHandedBackByNameInSelectMode()
+        {
+            Guid company = NewCurrentCompany();
+            using (var watcher = new DialogWatcher(DialogResult.Yes))
+            {
+                using (var form = new PartiesForm())
+                {
+                    form.Show();
+                    foreach (string name in new[] { "Бета ООД", "Алфа ЕООД", "Гама АД" })
+                    {
+                        Find<TextBox>(form, "textBoxName").Text = name;
+                        Click(form, "buttonAdd");
+                        Assert.StartsWith("Контрагент", watcher.Shown.Last());
+                        Assert.Contains(name, watcher.Shown.Last());
+                    }
+                    Click(form, "buttonDelete");
+                    Assert.Equal(new[] { "Алфа ЕООД", "Бета ООД" }, Column(form, "dataGridViewParties", "nameDataGridViewTextBoxColumn"));
+                }
+                using (var form = new PartiesForm { Mode = PartiesForm.FormMode.Select })
+                {
+                    form.Show();
+                    ((BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource).Position = 1;
+                    Click(form, "buttonOK");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal("Бета ООД", form.PartyName);
+                }
+            }
+            using (var conn = new SqlConnection(server.ConnectionString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM tblPartyCompanyOptions INNER JOIN tblParties ON tblParties.PartyId = tblPartyCompanyOptions.PartyCompanyId WHERE tblParties.UserCompanyId = @Id", conn);
+                cmd.Parameters.AddWithValue("@Id", company);
+                Assert.Equal(2, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void PartyInvoiceSettingsAreSavedWhereTheInvoiceReadsThem()
+        {
+            Guid company = NewCurrentCompany();
+            Guid party;
+            using (var watcher = new DialogWatcher())
+            using (var form = new PartiesForm())
+            {
+                form.Show();
+                Find<TextBox>(form, "textBoxName").Text = "Делта ООД";
+                Click(form, "buttonAdd");
+                var parties = (BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource;
+                party = ((DataSetInvoice.tblPartiesRow)((DataRowView)parties.Current).Row).PartyId;
+            }
+            using (var watcher = new DialogWatcher())
+            using (var form = new PartyCompanyForm { PartyCompanyGuid = party })
+            {
+                form.Show();
+                form.LoadChildForm("PartyInvoiceSettingsForm");
+                Find<TextBox>(form.MdiChildren[0], "textBoxMOLName").Text = "Петър Петров";
+                Find<Button>(form.MdiChildren[0], "buttonSave").PerformClick();
+                Assert.Empty(watcher.Shown);
+            }
+            var options = new DataSetPartyCompanyOptions.tblPartyCompanyOptionsDataTable();
+            new DataSetPartyCompanyOptionsTableAdapters.tblPartyCompanyOptionsTableAdapter().FillByPartyCompanyId(options, party);
+            Assert.Equal("Петър Петров", ((DataSetPartyCompanyOptions.tblPartyCompanyOptionsRow)options.Rows[0]).CustomerMOLName);
         }
 
         [Fact]
