@@ -43,7 +43,7 @@ namespace TalriDor.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private static void Click(Form form, string button)
+        private static void Click(Control form, string button)
         {
             Find<Button>(form, button).PerformClick();
         }
@@ -54,9 +54,10 @@ namespace TalriDor.Tests
         }
 
         [Fact]
-        public void PartyAddedIsListedAndHandedBackByNameInSelectMode()
+        public void PartyAddedIsListedGetsItsInvoiceSettingsAndIsHandedBackByName()
         {
             Guid company = NewCurrentCompany();
+            Guid party;
             using (var watcher = new DialogWatcher(DialogResult.Yes))
             {
                 using (var form = new PartiesForm())
@@ -75,12 +76,25 @@ namespace TalriDor.Tests
                 using (var form = new PartiesForm { Mode = PartiesForm.FormMode.Select })
                 {
                     form.Show();
-                    ((BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource).Position = 1;
+                    var parties = (BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource;
+                    parties.Position = 1;
+                    party = ((DataSetInvoice.tblPartiesRow)((DataRowView)parties.Current).Row).PartyId;
                     Click(form, "buttonOK");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Equal("Бета ООД", form.PartyName);
                 }
+                using (var form = new PartyCompanyForm { PartyCompanyGuid = party })
+                {
+                    form.Show();
+                    form.LoadChildForm("PartyInvoiceSettingsForm");
+                    Find<TextBox>(form.MdiChildren[0], "textBoxMOLName").Text = "Петър Петров";
+                    Click(form.MdiChildren[0], "buttonSave");
+                }
+                Assert.Equal(4, watcher.Shown.Count);
             }
+            var options = new DataSetPartyCompanyOptions.tblPartyCompanyOptionsDataTable();
+            new DataSetPartyCompanyOptionsTableAdapters.tblPartyCompanyOptionsTableAdapter().FillByPartyCompanyId(options, party);
+            Assert.Equal("Петър Петров", ((DataSetPartyCompanyOptions.tblPartyCompanyOptionsRow)options.Rows[0]).CustomerMOLName);
             using (var conn = new SqlConnection(server.ConnectionString))
             {
                 conn.Open();
@@ -88,34 +102,6 @@ namespace TalriDor.Tests
                 cmd.Parameters.AddWithValue("@Id", company);
                 Assert.Equal(2, Convert.ToInt32(cmd.ExecuteScalar()));
             }
-        }
-
-        [Fact]
-        public void PartyInvoiceSettingsAreSavedWhereTheInvoiceReadsThem()
-        {
-            Guid company = NewCurrentCompany();
-            Guid party;
-            using (var watcher = new DialogWatcher())
-            using (var form = new PartiesForm())
-            {
-                form.Show();
-                Find<TextBox>(form, "textBoxName").Text = "Делта ООД";
-                Click(form, "buttonAdd");
-                var parties = (BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource;
-                party = ((DataSetInvoice.tblPartiesRow)((DataRowView)parties.Current).Row).PartyId;
-            }
-            using (var watcher = new DialogWatcher())
-            using (var form = new PartyCompanyForm { PartyCompanyGuid = party })
-            {
-                form.Show();
-                form.LoadChildForm("PartyInvoiceSettingsForm");
-                Find<TextBox>(form.MdiChildren[0], "textBoxMOLName").Text = "Петър Петров";
-                Find<Button>(form.MdiChildren[0], "buttonSave").PerformClick();
-                Assert.Empty(watcher.Shown);
-            }
-            var options = new DataSetPartyCompanyOptions.tblPartyCompanyOptionsDataTable();
-            new DataSetPartyCompanyOptionsTableAdapters.tblPartyCompanyOptionsTableAdapter().FillByPartyCompanyId(options, party);
-            Assert.Equal("Петър Петров", ((DataSetPartyCompanyOptions.tblPartyCompanyOptionsRow)options.Rows[0]).CustomerMOLName);
         }
 
         [Fact]
