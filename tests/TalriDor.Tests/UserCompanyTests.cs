@@ -87,6 +87,14 @@ namespace TalriDor.Tests
             }
             Assert.Equal("Преименувана фирма ЕООД", Scalar("SELECT Name FROM tblCompanies WHERE PKId = @Id", id));
             Assert.Equal("ул. Витоша 1", Scalar("SELECT AddressStreet FROM tblCompanies WHERE PKId = @Id", id));
+
+            using (var host = new PartyCompanyForm { PartyCompanyGuid = id })
+            {
+                host.Show();
+                Find<TextBox>(host.MdiChildren[0], "textBoxName").Text = "Контрагент ЕООД";
+                Find<Button>(host.MdiChildren[0], "buttonSave").PerformClick();
+                Assert.Equal("Контрагент ЕООД", Find<TreeView>(host, "treeViewCompany").Nodes[0].Text);
+            }
         }
 
         [Fact]

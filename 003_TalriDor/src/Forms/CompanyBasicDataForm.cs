@@ -34,6 +34,10 @@ namespace TalriDor.Forms
             {
                 ((UserCompanyForm)MdiParent).RefreshTree();
             }
+            else if (nameChanged && MdiParent is PartyCompanyForm)
+            {
+                ((PartyCompanyForm)MdiParent).RefreshTree();
+            }
         }
 
         private void CompanyBasicDataForm_Load(object sender, EventArgs e)
