@@ -44,7 +44,7 @@ namespace TalriDor.Tests
         }
 
         [Fact]
-        public void InstallStartsTheTrial()
+        public void InstallThroughInstallUtilStartsTheTrial()
         {
             DatabaseHelper.GetDBInfo();
             Assert.True(!DatabaseHelper.IsDirty && DatabaseHelper.Size < 0);
