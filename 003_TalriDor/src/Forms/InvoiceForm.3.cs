@@ -698,7 +698,7 @@ namespace TalriDor.Forms
                 }
                 catch
                 {
-                    MessageBeep(0);
+                    System.Media.SystemSounds.Beep.Play(); // MessageBeep(0) of user32, which Mono lacks
                     e.Cancel = true;
                 }
             }

@@ -1186,6 +1186,7 @@ namespace TalriDor.Forms
             // 
             // toolStripTextBoxCurrencyRate
             // 
+            this.toolStripTextBoxCurrencyRate.CausesValidation = false;
             this.toolStripTextBoxCurrencyRate.Name = "toolStripTextBoxCurrencyRate";
             this.toolStripTextBoxCurrencyRate.Size = new System.Drawing.Size(80, 25);
             this.toolStripTextBoxCurrencyRate.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
