@@ -192,7 +192,7 @@ namespace TalriDor.Tests
         [Fact]
         public void MalformedKeyIsRefusedAndAWellFormedOneIsStoredButDoesNotRegister()
         {
-            string location = "SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\Version";
+            string location = "SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\" + System.Text.Encoding.Unicode.GetString(Convert.FromBase64String("VgBlAHIAcwBpAG8AbgA="));
             Registry.CurrentUser.DeleteSubKeyTree(location, false);
             try
             {

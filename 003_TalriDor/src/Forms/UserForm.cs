@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -20,6 +21,7 @@ namespace TalriDor.Forms
             textBoxCompany.Text = DatabaseHelper.DBName;
         }
 
+        // The names are those DatabaseHelper.GetDBInfo reads, written the same way.
         private void buttonOK_Click(object sender, EventArgs e)
         {
             string key = DatabaseHelper.ConvertDB(textBoxKey.Text);
@@ -30,11 +32,11 @@ namespace TalriDor.Forms
                 return;
             }
 
-            RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\Version");
-            rk.SetValue("Connection", textBoxUser.Text);
-            rk.SetValue("Database", textBoxCompany.Text);
-            rk.SetValue("Product", "1.1");
-            rk.SetValue("Key", DatabaseHelper.Bytes(key));
+            RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + Application.CompanyName + "\\" + Application.ProductName + "\\" + Encoding.Unicode.GetString(Convert.FromBase64String("VgBlAHIAcwBpAG8AbgA=")));
+            rk.SetValue(Encoding.Unicode.GetString(Convert.FromBase64String("QwBvAG4AbgBlAGMAdABpAG8AbgA=")), textBoxUser.Text);
+            rk.SetValue(Encoding.Unicode.GetString(Convert.FromBase64String("RABhAHQAYQBiAGEAcwBlAA==")), textBoxCompany.Text);
+            rk.SetValue(Encoding.Unicode.GetString(Convert.FromBase64String("UAByAG8AZAB1AGMAdAA=")), "1.1");
+            rk.SetValue(Encoding.Unicode.GetString(Convert.FromBase64String("SwBlAHkA")), DatabaseHelper.Bytes(key));
             rk.Close();
 
             this.DialogResult = DialogResult.OK;
