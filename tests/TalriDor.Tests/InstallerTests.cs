@@ -15,28 +15,10 @@ namespace TalriDor.Tests
     /// first and put back afterwards, so the machine's trial state is left as it was.
     /// </summary>
     [Collection("Database")]
-    public class InstallerTests : IDisposable
+    public class InstallerTests : TrialKeySaved
     {
-        static readonly string Clsid = @"CLSID\{" + DataHelper.GetGuid().ToString().ToUpper() + "}";
         static readonly string Dir = Path.GetDirectoryName(typeof(SYNEVEL.Interop.Interop).Assembly.Location);
         static readonly string[] Files = { "TalriDorDB.mdf", "TalriDorDB_log.ldf" };
-        readonly Dictionary<string, object> saved;
-
-        public InstallerTests()
-        {
-            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(Clsid + @"\InprocServer32"))
-                saved = key == null ? null : key.GetValueNames().ToDictionary(n => n, n => key.GetValue(n));
-            Registry.ClassesRoot.DeleteSubKeyTree(Clsid, false);
-        }
-
-        public void Dispose()
-        {
-            Registry.ClassesRoot.DeleteSubKeyTree(Clsid, false);
-            if (saved != null)
-                using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(Clsid + @"\InprocServer32"))
-                    foreach (var value in saved)
-                        key.SetValue(value.Key, value.Value);
-        }
 
         static byte[][] Read(string folder)
         {

@@ -16,27 +16,13 @@ namespace TalriDor.Tests
     /// a second with no dialog over it.
     /// </summary>
     [Collection("Database")]
-    public class StartTests : IDisposable
+    public class StartTests : TrialKeySaved
     {
-        static readonly string Clsid = @"CLSID\{" + DataHelper.GetGuid().ToString().ToUpper() + "}";
-        readonly Dictionary<string, object> saved;
         readonly ServerFixture db;
 
         public StartTests(ServerFixture db)
         {
             this.db = db;
-            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(Clsid + @"\InprocServer32"))
-                saved = key == null ? null : key.GetValueNames().ToDictionary(n => n, n => key.GetValue(n));
-            Registry.ClassesRoot.DeleteSubKeyTree(Clsid, false);
-        }
-
-        public void Dispose()
-        {
-            Registry.ClassesRoot.DeleteSubKeyTree(Clsid, false);
-            if (saved != null)
-                using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(Clsid + @"\InprocServer32"))
-                    foreach (var value in saved)
-                        key.SetValue(value.Key, value.Value);
         }
 
         static string[] Start()

@@ -41,6 +41,9 @@ namespace TalriDor.Forms
 			ms_oThread.IsBackground = true;
 			ms_oThread.SetApartmentState(ApartmentState.STA);
 			ms_oThread.Start();
+			// CloseForm can only reach the form once its window exists.
+			while (ms_frmSplash == null || !ms_frmSplash.IsHandleCreated)
+				Thread.Sleep(10);
 		}
 
 		public static SplashScreenForm SplashForm
