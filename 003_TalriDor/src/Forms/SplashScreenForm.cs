@@ -42,7 +42,7 @@ namespace TalriDor.Forms
 			ms_oThread.SetApartmentState(ApartmentState.STA);
 			ms_oThread.Start();
 			// CloseForm can only reach the form once its window exists.
-			while (ms_frmSplash == null || !ms_frmSplash.IsHandleCreated)
+			while (ms_oThread.IsAlive && (ms_frmSplash == null || !ms_frmSplash.IsHandleCreated))
 				Thread.Sleep(10);
 		}
 
