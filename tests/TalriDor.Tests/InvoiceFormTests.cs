@@ -80,9 +80,13 @@ namespace TalriDor.Tests
         {
             DataGridView grid = Get<DataGridView>(form, "dataGridView1");
             grid["ItemName", row].Value = name;
-            grid["quantityDataGridViewTextBoxColumn", row].Value = quantity;
-            grid["unitPriceDataGridViewTextBoxColumn", row].Value = price;
-            Call(form, "dataGridView1_CellValidated", grid, new DataGridViewCellEventArgs(grid.Columns["unitPriceDataGridViewTextBoxColumn"].Index, row));
+            foreach (var cell in new[] { Tuple.Create("quantityDataGridViewTextBoxColumn", quantity.ToString()), Tuple.Create("unitPriceDataGridViewTextBoxColumn", price.ToString()) })
+            {
+                grid.CurrentCell = grid[cell.Item1, row];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = cell.Item2;
+                grid.EndEdit();
+            }
         }
 
         private Guid NewInvoice(Guid company)
