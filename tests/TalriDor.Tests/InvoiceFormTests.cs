@@ -125,6 +125,7 @@ namespace TalriDor.Tests
                 Assert.Equal("Клиент ООД", Get<TextBox>(form, "textBoxBuyerName").Text);
                 Assert.Equal(2, Get<DataGridView>(form, "dataGridView1").RowCount);
                 Assert.Equal("1000", Get<ComboBox>(form, "comboBoxInvoiceNumber").Text);
+                Assert.Equal("Фактура", Get<ComboBox>(form, "comboBoxInvoiceType").Text);
                 Assert.StartsWith("39,60", Get<TextBox>(form, "textBoxInvoiceTotal").Text);
                 form.Close();
                 form.Dispose();

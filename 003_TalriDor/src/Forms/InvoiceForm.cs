@@ -253,6 +253,7 @@ namespace TalriDor.Forms
 				// Done after InitControls so that writes made while the controls were set up, such
 				// as the supplier bank fields or the EndEdit calls, do not count as user edits.
 				dataSetInvoice.AcceptChanges();
+				InitComboInvoiceType(); // Mono's AcceptChanges clears the selection of this unbound combo
 			}
 			else
 			{
