@@ -38,6 +38,12 @@ namespace TalriDor.Tests
 
         public string All { get { return string.Join("\n---\n", Shown); } }
 
+        /// <summary>The control of that name anywhere on the form.</summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
         private static string Texts(Control c)
         {
             return string.Join("\n", c.Controls.Cast<Control>().Select(x => x.Text + "\n" + Texts(x)).Where(s => s.Trim() != ""));

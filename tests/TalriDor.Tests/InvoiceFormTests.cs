@@ -18,17 +18,6 @@ namespace TalriDor.Tests
             this.db = db;
         }
 
-        private object Scalar(string sql, Guid id)
-        {
-            using (SqlConnection conn = new SqlConnection(db.ConnectionString))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@Id", id);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>A current user company as NewUserCompanyForm writes it (VAT on the total, book from 1000), with one party.</summary>
         private Guid NewCompany(int discountTreatment)
         {
@@ -114,12 +103,12 @@ namespace TalriDor.Tests
                 Guid invoice = NewInvoice(company);
 
                 Assert.DoesNotContain("Грешка", watcher.All);
-                Assert.Equal(1000m, Convert.ToDecimal(Scalar("SELECT InvoiceNumber FROM tblInvoices WHERE PKId = @Id", invoice)));
-                Assert.Equal(33m, Convert.ToDecimal(Scalar("SELECT InvoiceSubtotal FROM tblInvoices WHERE PKId = @Id", invoice)));
-                Assert.Equal(6.6m, Convert.ToDecimal(Scalar("SELECT InvoiceVATAmmount FROM tblInvoices WHERE PKId = @Id", invoice)));
-                Assert.Equal(39.6m, Convert.ToDecimal(Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
-                Assert.Equal("ул. 2", Scalar("SELECT CustomerAddressStreet FROM tblInvoices WHERE PKId = @Id", invoice));
-                Assert.Equal(1001m, Convert.ToDecimal(Scalar("SELECT NextNumber FROM tblInvoiceBooks WHERE UserCompanyId = @Id", company)));
+                Assert.Equal(1000m, Convert.ToDecimal(db.Scalar("SELECT InvoiceNumber FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(33m, Convert.ToDecimal(db.Scalar("SELECT InvoiceSubtotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(6.6m, Convert.ToDecimal(db.Scalar("SELECT InvoiceVATAmmount FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(39.6m, Convert.ToDecimal(db.Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal("ул. 2", db.Scalar("SELECT CustomerAddressStreet FROM tblInvoices WHERE PKId = @Id", invoice));
+                Assert.Equal(1001m, Convert.ToDecimal(db.Scalar("SELECT NextNumber FROM tblInvoiceBooks WHERE UserCompanyId = @Id", company)));
 
                 InvoiceForm form = Open(InvoiceForm.FormMode.Edit, invoice);
                 Assert.Equal("Клиент ООД", Get<TextBox>(form, "textBoxBuyerName").Text);
@@ -145,7 +134,7 @@ namespace TalriDor.Tests
                 form.Close();
                 form.Dispose();
 
-                Assert.Equal(49.2m, Convert.ToDecimal(Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(49.2m, Convert.ToDecimal(db.Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
             }
         }
 

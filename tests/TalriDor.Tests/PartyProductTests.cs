@@ -38,19 +38,14 @@ namespace TalriDor.Tests
             return company;
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static void Click(Control form, string button)
         {
-            Find<Button>(form, button).PerformClick();
+            DialogWatcher.Find<Button>(form, button).PerformClick();
         }
 
         private static string[] Column(Form form, string grid, string column)
         {
-            return Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+            return DialogWatcher.Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
         }
 
         [Fact]
@@ -65,7 +60,7 @@ namespace TalriDor.Tests
                     form.Show();
                     foreach (string name in new[] { "Бета ООД", "Алфа ЕООД", "Гама АД" })
                     {
-                        Find<TextBox>(form, "textBoxName").Text = name;
+                        DialogWatcher.Find<TextBox>(form, "textBoxName").Text = name;
                         Click(form, "buttonAdd");
                         Assert.StartsWith("Контрагент", watcher.Shown.Last());
                         Assert.Contains(name, watcher.Shown.Last());
@@ -76,7 +71,7 @@ namespace TalriDor.Tests
                 using (var form = new PartiesForm { Mode = PartiesForm.FormMode.Select })
                 {
                     form.Show();
-                    var parties = (BindingSource)Find<DataGridView>(form, "dataGridViewParties").DataSource;
+                    var parties = (BindingSource)DialogWatcher.Find<DataGridView>(form, "dataGridViewParties").DataSource;
                     parties.Position = 1;
                     party = ((DataSetInvoice.tblPartiesRow)((DataRowView)parties.Current).Row).PartyId;
                     Click(form, "buttonOK");
@@ -87,7 +82,7 @@ namespace TalriDor.Tests
                 {
                     form.Show();
                     form.LoadChildForm("PartyInvoiceSettingsForm");
-                    Find<TextBox>(form.MdiChildren[0], "textBoxMOLName").Text = "Петър Петров";
+                    DialogWatcher.Find<TextBox>(form.MdiChildren[0], "textBoxMOLName").Text = "Петър Петров";
                     Click(form.MdiChildren[0], "buttonSave");
                 }
                 Assert.Equal(4, watcher.Shown.Count);
@@ -115,7 +110,7 @@ namespace TalriDor.Tests
                     using (var form = new ProductsForm { UserCompanyGuid = company })
                     {
                         form.Show();
-                        var products = (BindingSource)Find<DataGridView>(form, "dataGridViewProducts").DataSource;
+                        var products = (BindingSource)DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts").DataSource;
                         if (products.Count == 0)
                             Click(form, "buttonAdd");
                         var row = (DataRowView)products.Current;
@@ -147,11 +142,11 @@ namespace TalriDor.Tests
                 using (var form = new MeasuresForm())
                 {
                     form.Show();
-                    ToolStripItemCollection items = Find<BindingNavigator>(form, "bindingNavigator1").Items;
+                    ToolStripItemCollection items = DialogWatcher.Find<BindingNavigator>(form, "bindingNavigator1").Items;
                     foreach (string measure in new[] { "бр", "кг" })
                     {
                         items["bindingNavigatorAddNewItem"].PerformClick();
-                        var text = Find<TextBox>(form, "textBoxMeasure");
+                        var text = DialogWatcher.Find<TextBox>(form, "textBoxMeasure");
                         text.Text = measure;
                         text.DataBindings[0].WriteValue();
                     }
@@ -177,7 +172,7 @@ namespace TalriDor.Tests
                 {
                     form.Show();
                     Click(form, "buttonAdd");
-                    ((DataRowView)((BindingSource)Find<DataGridView>(form, "dataGridViewCategories").DataSource).Current)["Category"] = "Услуги";
+                    ((DataRowView)((BindingSource)DialogWatcher.Find<DataGridView>(form, "dataGridViewCategories").DataSource).Current)["Category"] = "Услуги";
                     Click(form, "buttonOK");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
@@ -200,14 +195,14 @@ namespace TalriDor.Tests
                 using (var form = new UserForm())
                 {
                     form.Show();
-                    Find<TextBox>(form, "textBoxUser").Text = "Иван Петров";
-                    Find<TextBox>(form, "textBoxCompany").Text = "Тест ООД";
-                    Find<TextBox>(form, "textBoxKey").Text = "ABCDE-12345-FGHIJ-67890-KLMN_";
+                    DialogWatcher.Find<TextBox>(form, "textBoxUser").Text = "Иван Петров";
+                    DialogWatcher.Find<TextBox>(form, "textBoxCompany").Text = "Тест ООД";
+                    DialogWatcher.Find<TextBox>(form, "textBoxKey").Text = "ABCDE-12345-FGHIJ-67890-KLMN_";
                     Click(form, "buttonOK");
                     Assert.Contains("Невалиден ключ", watcher.All);
                     Assert.Null(Registry.CurrentUser.OpenSubKey(location));
 
-                    Find<TextBox>(form, "textBoxKey").Text = "abcde-12345-fghij-67890-klmno";
+                    DialogWatcher.Find<TextBox>(form, "textBoxKey").Text = "abcde-12345-fghij-67890-klmno";
                     Click(form, "buttonOK");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Single(watcher.Shown);

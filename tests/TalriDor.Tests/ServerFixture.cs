@@ -30,6 +30,18 @@ namespace TalriDor.Tests
             TalriDor.Properties.Settings.Default["TalriDorDBConnectionString"] = ConnectionString;
         }
 
+        /// <summary>The first value a query with the parameter @Id gives on the served database.</summary>
+        public object Scalar(string sql, Guid id)
+        {
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@Id", id);
+                return cmd.ExecuteScalar();
+            }
+        }
+
         public string ConnectionStringFor(string catalog)
         {
             return "Data Source=127.0.0.1," + Server.Port + ";Initial Catalog=" + catalog + ";User ID=TalriDor;Password=TalriDor;Encrypt=False";
