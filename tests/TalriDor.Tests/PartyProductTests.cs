@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -110,19 +110,25 @@ namespace TalriDor.Tests
                     using (var form = new ProductsForm { UserCompanyGuid = company })
                     {
                         form.Show();
-                        var products = (BindingSource)DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts").DataSource;
-                        if (products.Count == 0)
+                        var grid = DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts");
+                        if (grid.RowCount == 0)
                             Click(form, "buttonAdd");
-                        var row = (DataRowView)products.Current;
-                        row["ItemCode"] = "A1";
-                        row["ItemName"] = "Болт";
-                        row["UnitOfMeasure"] = "бр";
-                        row["UnitPrice"] = price;
+                        else
+                            Assert.Equal(new object[] { "A1", "Болт", "бр", 0.125m }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                        string[] typed = { "A1", "Болт", "бр", price.ToString() };
+                        for (int i = 0; i < typed.Length; i++)
+                        {
+                            grid.CurrentCell = grid[i, 0];
+                            grid.BeginEdit(true);
+                            grid.EditingControl.Text = typed[i];
+                            grid.EndEdit();
+                        }
                         Click(form, "buttonOK");
                     }
                     using (var form = new SelectProductForm { UserCompanyGuid = company })
                     {
                         form.Show();
+                        Assert.Equal("Болт", DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts")[1, 0].Value);
                         Click(form, "buttonOK");
                         Assert.Equal(DialogResult.OK, form.DialogResult);
                         Assert.Equal("A1 Болт бр", form.ItemCode + " " + form.ItemName + " " + form.UnitOfMeasure);

@@ -41,6 +41,7 @@ namespace TalriDor.Forms
             tblProductsAdapter.Fill(tblProducts);
             tblProducts.TableNewRow += new DataTableNewRowEventHandler(tblProducts_TableNewRow);
             tblProductsBindingSource.DataSource = tblProducts;
+            dataGridViewProducts.DataSource = tblProductsBindingSource;
         }
 
         private static void AddItemParameters(SqlCommand command)

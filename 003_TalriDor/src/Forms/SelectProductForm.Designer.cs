@@ -54,7 +54,6 @@ namespace TalriDor.Forms
             this.itemNameDataGridViewTextBoxColumn,
             this.unitOfMeasureDataGridViewTextBoxColumn,
             this.unitPriceDataGridViewTextBoxColumn});
-            this.dataGridViewProducts.DataSource = this.tblProductsBindingSource;
             this.dataGridViewProducts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewProducts.Location = new System.Drawing.Point(0, 0);
             this.dataGridViewProducts.MultiSelect = false;

@@ -31,6 +31,7 @@ namespace TalriDor.Forms
             adapter.Fill(tblProducts);
             adapter.Dispose();
             tblProductsBindingSource.DataSource = tblProducts;
+            dataGridViewProducts.DataSource = tblProductsBindingSource;
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
