@@ -35,6 +35,7 @@ namespace TalriDor.Tests
             SplashScreenForm.ShowSplashScreen("Подготовка за печат...\nМоля, изчакайте!", "СМС Фактури");
             for (int i = 0; i < 100 && (SplashScreenForm.SplashForm == null || !SplashScreenForm.SplashForm.IsHandleCreated); i++)
                 Thread.Sleep(50);
+            SplashScreenForm splash = SplashScreenForm.SplashForm;
             DateTime timeout = DateTime.Now.AddSeconds(20);
             using (DialogWatcher watcher = new DialogWatcher())
             using (InvoiceReportForm form = new InvoiceReportForm())
@@ -48,6 +49,7 @@ namespace TalriDor.Tests
                 Assert.Contains("Slovom: хиляда двеста тридесет и четири лева и петдесет и шест стотинки", watcher.All);
             }
             Assert.Null(SplashScreenForm.SplashForm);
+            Assert.True(splash.IsDisposed);
         }
 
         [Theory]

@@ -67,8 +67,9 @@ namespace TalriDor.Forms
 			if (ms_frmSplash != null)
 			{
 				Application.DoEvents();
-				// Close must run on the thread that owns the form, so it is marshalled there with
-				// Invoke. Closing the form ends Application.Run, and with it the splash thread.
+				// KillMe must run on the thread that owns the form, so it is marshalled there with
+				// Invoke. Disposing the form ends Application.Run, and with it the splash thread; a
+				// Close would be ignored under Mono while a modal form (the report) is active.
 				if (!ms_frmSplash.IsDisposed)
 					ms_frmSplash.Invoke(new EventHandler(ms_frmSplash.KillMe));
 			}
@@ -77,7 +78,7 @@ namespace TalriDor.Forms
 		}
 		public void KillMe(object o, EventArgs e)
 		{
-			Close();
+			Dispose();
 		}
 
 		private void SplashScreenForm_Load(object sender, System.EventArgs e)
