@@ -89,7 +89,7 @@ namespace TalriDor.Tests
             SetLine(form, 1, "Стока 2", 3, 4m);
             Call(form, "buttonSave_Click", null, EventArgs.Empty);
             Guid invoice = form.InvoiceGuid;
-            form.Close();
+            Call(form, "buttonCancel_Click", null, EventArgs.Empty);
             form.Dispose();
             return invoice;
         }
@@ -134,6 +134,36 @@ namespace TalriDor.Tests
                 form.Close();
                 form.Dispose();
 
+                Assert.Equal(49.2m, Convert.ToDecimal(db.Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
+            }
+        }
+
+        [Fact]
+        public void ClosingAsksOnlyAboutUnsavedEdits()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(DialogResult.No))
+            {
+                Guid invoice = NewInvoice(NewCompany(0));
+                Assert.Empty(watcher.Shown);
+
+                InvoiceForm form = Open(InvoiceForm.FormMode.New, Guid.Empty);
+                Call(form, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+                SetLine(form, 0, "Стока 3", 1, 1m);
+                Call(form, "buttonCancel_Click", null, EventArgs.Empty);
+                form.Dispose();
+                Assert.Single(watcher.Shown);
+
+                foreach (int quantity in new[] { 5, 6 })
+                {
+                    form = Open(InvoiceForm.FormMode.Edit, invoice);
+                    SetLine(form, 1, "Стока 2", quantity, 4m);
+                    if (quantity == 5)
+                        Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                    Call(form, "buttonCancel_Click", null, EventArgs.Empty);
+                    form.Dispose();
+                    Assert.Equal(quantity == 5 ? 1 : 2, watcher.Shown.Count);
+                }
+                Assert.All(watcher.Shown, s => Assert.Contains("Фактурата не е запазена!", s));
                 Assert.Equal(49.2m, Convert.ToDecimal(db.Scalar("SELECT InvoiceTotal FROM tblInvoices WHERE PKId = @Id", invoice)));
             }
         }

@@ -249,6 +249,16 @@ namespace TalriDor.Forms
         }
 
         /// <summary>
+        /// Mono validates every control when the form closes (Windows none in a dialog), and each
+        /// bound control and Validated handler writes its value back, so a saved invoice would count
+        /// as changed in FormClosing.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return true;
+        }
+
+        /// <summary>
         /// All three binding sources are ended first so values still being edited in controls count
         /// toward HasChanges.
         /// </summary>
