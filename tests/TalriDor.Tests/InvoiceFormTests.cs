@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
@@ -168,22 +167,45 @@ namespace TalriDor.Tests
             }
         }
 
+        /// <summary>Types into a box as the user does: focus, text, then the focus moves on to the notes.</summary>
+        private static void Type(InvoiceForm form, Control box, string text)
+        {
+            box.Focus();
+            box.Text = text;
+            Get<TextBox>(form, "textBoxNotes").Focus();
+        }
+
         [Fact]
-        public void DiscountThatIsNotANumberIsRefused()
+        public void TypedDiscountAndRateAreCheckedAppliedAndStored()
         {
             using (DialogWatcher watcher = new DialogWatcher(DialogResult.OK))
             {
-                NewCompany(2);
+                NewCompany(1);
                 InvoiceForm form = Open(InvoiceForm.FormMode.New, Guid.Empty);
-                Get<TextBox>(form, "textBoxInvoiceDiscountAmmount").Text = "abc";
-                CancelEventArgs e = new CancelEventArgs();
-                Call(form, "textBoxInvoiceDiscountAmmount_Validating", null, e);
-                watcher.Answer = DialogResult.No;
-                form.Close();
-                form.Dispose();
+                Call(form, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+                SetLine(form, 0, "Стока 1", 1, 100m);
 
-                Assert.True(e.Cancel);
+                TextBox percent = Get<TextBox>(form, "textBoxInvoiceDiscountPercent");
+                Type(form, percent, "abc");
                 Assert.Contains("Грешка! Невалидно число!", watcher.All);
+                Assert.True(percent.Focused);
+                Type(form, percent, "10");
+                Assert.StartsWith("90,00", Get<TextBox>(form, "textBoxInvoiceTaxableAmmountNational").Text);
+
+                Get<ToolStripComboBox>(form, "toolStripComboBoxCurrency").Text = "EUR";
+                ToolStripTextBox rate = Get<ToolStripTextBox>(form, "toolStripTextBoxCurrencyRate");
+                Assert.Equal(1.95583, Convert.ToDouble(rate.Text));
+                Assert.True(rate.TextBox.Width >= rate.TextBox.PreferredSize.Width, "the rate box is too narrow to show its text");
+                Type(form, rate.TextBox, "2");
+                Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                Guid invoice = form.InvoiceGuid;
+                Call(form, "buttonCancel_Click", null, EventArgs.Empty);
+
+                Assert.True(form.IsDisposed);
+                Assert.Equal(10.0, Convert.ToDouble(db.Scalar("SELECT InvoiceDiscountPercent FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(2.0, Convert.ToDouble(db.Scalar("SELECT InvoiceCurrencyRate FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(216m, Convert.ToDecimal(db.Scalar("SELECT InvoiceTotalNational FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Single(watcher.Shown);
             }
         }
 

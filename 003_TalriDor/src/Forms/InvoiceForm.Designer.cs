@@ -1186,7 +1186,6 @@ namespace TalriDor.Forms
             // 
             // toolStripTextBoxCurrencyRate
             // 
-            this.toolStripTextBoxCurrencyRate.CausesValidation = false;
             this.toolStripTextBoxCurrencyRate.Name = "toolStripTextBoxCurrencyRate";
             this.toolStripTextBoxCurrencyRate.Size = new System.Drawing.Size(80, 25);
             this.toolStripTextBoxCurrencyRate.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1641,7 +1640,6 @@ namespace TalriDor.Forms
             // 
             // textBoxInvoiceDiscountPercent
             // 
-            this.textBoxInvoiceDiscountPercent.CausesValidation = false;
             this.textBoxInvoiceDiscountPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxInvoiceDiscountPercent.Location = new System.Drawing.Point(70, 45);
             this.textBoxInvoiceDiscountPercent.Name = "textBoxInvoiceDiscountPercent";
@@ -1661,7 +1659,6 @@ namespace TalriDor.Forms
             // 
             // textBoxInvoiceDiscountAmmount
             // 
-            this.textBoxInvoiceDiscountAmmount.CausesValidation = false;
             this.textBoxInvoiceDiscountAmmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxInvoiceDiscountAmmount.Location = new System.Drawing.Point(150, 45);
             this.textBoxInvoiceDiscountAmmount.Name = "textBoxInvoiceDiscountAmmount";

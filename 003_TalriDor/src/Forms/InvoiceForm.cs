@@ -213,6 +213,8 @@ namespace TalriDor.Forms
 		public InvoiceForm()
 		{
 			InitializeComponent();
+			// Mono sizes a tool-strip text box to its text, so the rate box, empty at first, would stay one pixel wide
+			toolStripTextBoxCurrencyRate.TextBox.MinimumSize = new Size(80, 0);
 		}
 
 		private void toolStripButtonCategories_Click(object sender, EventArgs e)
