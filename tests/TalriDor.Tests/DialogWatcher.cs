@@ -44,6 +44,16 @@ namespace TalriDor.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Types text into a grid cell as the user does: the cell becomes current, is edited and the edit ends.</summary>
+        public static void Type(DataGridViewCell cell, string text)
+        {
+            DataGridView grid = cell.DataGridView;
+            grid.CurrentCell = cell;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
         private static string Texts(Control c)
         {
             return string.Join("\n", c.Controls.Cast<Control>().Select(x => x.Text + "\n" + Texts(x)).Where(s => s.Trim() != ""));

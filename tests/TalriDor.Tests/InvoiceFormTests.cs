@@ -69,12 +69,7 @@ namespace TalriDor.Tests
             DataGridView grid = Get<DataGridView>(form, "dataGridView1");
             grid["ItemName", row].Value = name;
             foreach (var cell in new[] { Tuple.Create("quantityDataGridViewTextBoxColumn", quantity.ToString()), Tuple.Create("unitPriceDataGridViewTextBoxColumn", price.ToString()) })
-            {
-                grid.CurrentCell = grid[cell.Item1, row];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = cell.Item2;
-                grid.EndEdit();
-            }
+                DialogWatcher.Type(grid[cell.Item1, row], cell.Item2);
         }
 
         private Guid NewInvoice(Guid company)

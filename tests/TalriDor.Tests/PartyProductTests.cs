@@ -117,12 +117,7 @@ namespace TalriDor.Tests
                             Assert.Equal(new object[] { "A1", "Болт", "бр", 0.125m }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                         string[] typed = { "A1", "Болт", "бр", price.ToString() };
                         for (int i = 0; i < typed.Length; i++)
-                        {
-                            grid.CurrentCell = grid[i, 0];
-                            grid.BeginEdit(true);
-                            grid.EditingControl.Text = typed[i];
-                            grid.EndEdit();
-                        }
+                            DialogWatcher.Type(grid[i, 0], typed[i]);
                         Click(form, "buttonOK");
                     }
                     using (var form = new SelectProductForm { UserCompanyGuid = company })
