@@ -112,18 +112,26 @@ namespace TalriDor.Tests
                         form.Show();
                         var grid = DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts");
                         if (grid.RowCount == 0)
-                            Click(form, "buttonAdd");
+                            foreach (string code in new[] { "A1", "A2" })
+                            {
+                                Click(form, "buttonAdd");
+                                int row = grid.CurrentCell.RowIndex;
+                                string[] added = { code, code == "A1" ? "Болт" : "Шайба", "бр", price.ToString() };
+                                for (int i = 0; i < added.Length; i++)
+                                    DialogWatcher.Type(grid[i, row], added[i]);
+                            }
                         else
+                        {
                             Assert.Equal(new object[] { "A1", "Болт", "бр", 0.125m }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
-                        string[] typed = { "A1", "Болт", "бр", price.ToString() };
-                        for (int i = 0; i < typed.Length; i++)
-                            DialogWatcher.Type(grid[i, 0], typed[i]);
+                            Assert.Equal(new object[] { "A2", "Шайба", "бр", 0.125m }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                            DialogWatcher.Type(grid[3, 0], price.ToString());
+                        }
                         Click(form, "buttonOK");
                     }
                     using (var form = new SelectProductForm { UserCompanyGuid = company })
                     {
                         form.Show();
-                        Assert.Equal("Болт", DialogWatcher.Find<DataGridView>(form, "dataGridViewProducts")[1, 0].Value);
+                        Assert.Equal(new[] { "Болт", "Шайба" }, Column(form, "dataGridViewProducts", "itemNameDataGridViewTextBoxColumn"));
                         Click(form, "buttonOK");
                         Assert.Equal(DialogResult.OK, form.DialogResult);
                         Assert.Equal("A1 Болт бр", form.ItemCode + " " + form.ItemName + " " + form.UnitOfMeasure);

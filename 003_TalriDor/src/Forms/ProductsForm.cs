@@ -64,7 +64,11 @@ namespace TalriDor.Forms
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            tblProductsBindingSource.AddNew();
+            // Mono's grid shows a row again when its new row is committed later, and AddNew leaves
+            // the position where it was: the row is committed at once, the grid rebuilt, the row made current
+            ((DataRowView)tblProductsBindingSource.AddNew()).EndEdit();
+            tblProductsBindingSource.ResetBindings(false);
+            tblProductsBindingSource.MoveLast();
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)
