@@ -457,6 +457,7 @@ namespace TalriDor
         {
             Forms.UserForm form = new Forms.UserForm();
             DialogResult res = form.ShowDialog();
+            form.Dispose();
             if (res == DialogResult.Abort)
             {
                 this.Close();

@@ -30,6 +30,15 @@ namespace TalriDor
             GetProperty(tableAdapter, "Transaction").SetValue(tableAdapter, transaction, null);
         }
 
+        /// <summary>
+        /// Копие на променените редове (празно, ако няма): записът му оставя редовете на таблицата
+        /// непотвърдени, докато транзакцията не бъде потвърдена
+        /// </summary>
+        public static T GetChanges<T>(T table) where T : DataTable
+        {
+            return (T)(table.GetChanges() ?? table.Clone());
+        }
+
         private static PropertyInfo GetProperty(object tableAdapter, string name)
         {
             return tableAdapter.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);

@@ -117,6 +117,38 @@ namespace TalriDor.Tests
         }
 
         [Fact]
+        public void ASaveRolledBackIsWrittenWholeByTheNextSave()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(DialogResult.OK))
+            {
+                Guid company = NewCompany(0);
+                InvoiceForm form = Open(InvoiceForm.FormMode.New, Guid.Empty);
+                Call(form, "bindingNavigatorAddNewItem_Click", null, EventArgs.Empty);
+                SetLine(form, 0, "Стока 1", 2, 10.50m);
+                // The invoice's category is gone when it is saved (the income record fails after the header), then comes back.
+                Guid category = new Guid(db.Scalar("SELECT PKId FROM tblCategories WHERE UserCompanyId = @Id", company).ToString());
+                db.Scalar("DELETE FROM tblCategories WHERE PKId = @Id", category);
+                Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                Assert.Contains("Грешка №203!", watcher.All);
+                Assert.Null(SplashScreenForm.SplashForm);
+                Assert.True(Get<ComboBox>(form, "comboBoxInvoiceNumber").Enabled);
+
+                db.Scalar("INSERT INTO tblCategories (PKId, UserCompanyId, SortOrder, Category, Description, DefaultCategory) VALUES (@Id, '{" + company + "}', 1, 'Обща', '', 1)", category);
+                watcher.Shown.Clear();
+                Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                Guid invoice = form.InvoiceGuid;
+                Call(form, "buttonCancel_Click", null, EventArgs.Empty);
+                form.Dispose();
+
+                Assert.Empty(watcher.Shown);
+                Assert.Equal(1000m, Convert.ToDecimal(db.Scalar("SELECT InvoiceNumber FROM tblInvoices WHERE PKId = @Id", invoice)));
+                Assert.Equal(1L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM tblInvoiceDetails WHERE InvoiceId = @Id", invoice)));
+                Assert.Equal(1L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM tblIncomeInvoices WHERE InvoiceId = @Id", invoice)));
+                Assert.Equal(1001m, Convert.ToDecimal(db.Scalar("SELECT NextNumber FROM tblInvoiceBooks WHERE UserCompanyId = @Id", company)));
+            }
+        }
+
+        [Fact]
         public void EditedLineChangesTheStoredTotal()
         {
             using (new DialogWatcher(DialogResult.No))

@@ -90,8 +90,9 @@ namespace TalriDor.Forms
             }
             catch (Exception ex)
             {
-                // The cursor is reset before the dialog. The method then returns false without
-                // reaching the Close below.
+                // The cursor is reset and the connection closed before the dialog. The method then
+                // returns false.
+                Conn.Close();
                 this.Cursor = Cursors.Default;
                 ErrorMessageBoxForm frm1 = new ErrorMessageBoxForm();
                 frm1.MsgCaption = this.Text;
@@ -150,6 +151,11 @@ namespace TalriDor.Forms
 // Cursor Hourglass ---------------------
             this.Cursor = Cursors.WaitCursor;
 
+            // The adapters write copies of the changed rows, and the rows are accepted only after
+            // the commit below, so a save that is rolled back writes them again next time; the book
+            // counter is raised again too.
+            bool wasInvoiceCreated = IsInvoiceCreated;
+
             // The transaction is started on the invoices adapter's connection. The other adapters
             // are enlisted one by one just before their own Update. An adapter that is not
             // enlisted would run outside the transaction on that connection.
@@ -159,12 +165,12 @@ namespace TalriDor.Forms
                 {
                     // The header is written first, then details, then the income record. A failure
                     // at any step rolls back all of them.
-                    this.tblInvoicesTableAdapter.Update(dataSetInvoice.tblInvoices);
+                    this.tblInvoicesTableAdapter.Update(TableAdapterHelper.GetChanges(dataSetInvoice.tblInvoices));
 
                     TableAdapterHelper.SetTransaction(this.tblInvoiceDetailsTableAdapter, Trans);
-                    this.tblInvoiceDetailsTableAdapter.Update(dataSetInvoice.tblInvoiceDetails);
+                    this.tblInvoiceDetailsTableAdapter.Update(TableAdapterHelper.GetChanges(dataSetInvoice.tblInvoiceDetails));
                     TableAdapterHelper.SetTransaction(this.tblIncomeInvoicesTableAdapter, Trans);
-                    this.tblIncomeInvoicesTableAdapter.Update(dataSetInvoice.tblIncomeInvoices);
+                    this.tblIncomeInvoicesTableAdapter.Update(TableAdapterHelper.GetChanges(dataSetInvoice.tblIncomeInvoices));
 
                     // The book counter advances only on the first successful save. Later saves of
                     // the same invoice leave NextNumber alone.
@@ -187,7 +193,7 @@ namespace TalriDor.Forms
                         TableAdapterHelper.SetTransaction(this.tblInvoiceBooksTableAdapter, Trans);
                         // The book table is saved in the same transaction, so the number is
                         // consumed only if the invoice itself is committed.
-                        this.tblInvoiceBooksTableAdapter.Update(dataSetInvoice.tblInvoiceBooks);
+                        this.tblInvoiceBooksTableAdapter.Update(TableAdapterHelper.GetChanges(dataSetInvoice.tblInvoiceBooks));
                         IsInvoiceCreated = true;
                         // After the number has been consumed, the number and book controls are
                         // locked so the saved number cannot change.
@@ -219,11 +225,17 @@ namespace TalriDor.Forms
 
                     IsInvoiceSaved = true;
                     Trans.Commit();
+                    dataSetInvoice.tblInvoices.AcceptChanges();
+                    dataSetInvoice.tblInvoiceDetails.AcceptChanges();
+                    dataSetInvoice.tblIncomeInvoices.AcceptChanges();
+                    dataSetInvoice.tblInvoiceBooks.AcceptChanges();
                 }
                 catch (Exception ex)
                 {
 // Cursor Hourglass ---------------------
                     this.Cursor = Cursors.Default;
+                    if (SplashScreenForm.SplashForm != null)
+                        SplashScreenForm.CloseForm();
 
                     ErrorMessageBoxForm frm = new ErrorMessageBoxForm();
                     frm.MsgCaption = this.Text;
@@ -236,13 +248,16 @@ namespace TalriDor.Forms
 
                     // Rollback runs after the error dialog closes, and the method returns false.
                     Trans.Rollback();
+                    IsInvoiceCreated = wasInvoiceCreated;
+                    dataSetInvoice.tblInvoiceBooks.RejectChanges();
+                    comboBoxInvoiceNumber.Enabled = !IsInvoiceCreated;
+                    buttonInvoiceBooks.Enabled = !IsInvoiceCreated;
                     return false;
                 }
             }
 
 // Cursor Hourglass ---------------------
             this.Cursor = Cursors.Default;
-            // The splash form is closed only on the success path.
             if (SplashScreenForm.SplashForm != null)
                 SplashScreenForm.CloseForm();
 // Cursor Hourglass ---------------------
@@ -795,7 +810,7 @@ namespace TalriDor.Forms
             tblCategoriesTableAdapter.FillByUserCompany(dataSetInvoice.tblCategories, UserCompanyGuid);
             // Reloading categories can leave no selection. In that case the first category is
             // picked.
-            if (comboBoxCategory.SelectedIndex == -1)
+            if (comboBoxCategory.SelectedIndex == -1 && comboBoxCategory.Items.Count > 0)
                 comboBoxCategory.SelectedIndex = 0;
         }
 

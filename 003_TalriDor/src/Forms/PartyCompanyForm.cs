@@ -52,13 +52,14 @@ namespace TalriDor.Forms
 
             string sqlCommand;
             string companyName = "";
+            IDataReader dr = null;
             try
             {
                 sqlCommand = "SELECT tblCompanies.PKId, tblCompanies.Name " +
                   "FROM tblCompanies " +
                   "WHERE tblCompanies.PKId = '{" + PartyCompanyGuid.ToString() + "}'";
 
-                IDataReader dr = adoHelper.ExecuteReader(TalriDorDBConnectionString, CommandType.Text, sqlCommand);
+                dr = adoHelper.ExecuteReader(TalriDorDBConnectionString, CommandType.Text, sqlCommand);
                 if (dr.Read())
                     companyName = (string)dr["Name"];
                 dr.Close();
@@ -66,6 +67,8 @@ namespace TalriDor.Forms
             }
             catch (Exception ex)
             {
+                if (dr != null)
+                    dr.Close();
                 // The error is shown to the user here, and the caller gets "" as if no row had
                 // been found.
                 ErrorMessageBoxForm errorMsg = new ErrorMessageBoxForm();

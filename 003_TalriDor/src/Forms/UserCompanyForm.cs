@@ -225,13 +225,14 @@ namespace TalriDor.Forms
             }
             string sqlSelectStr;
             string companyName = "";
+            IDataReader result = null;
 
             try
             {
                 // The query uses the UserCompanyGuid field, not the companyGuid parameter. Both
                 // callers pass that same field, so the result is the same.
                 sqlSelectStr = "SELECT tblCompanies.PKId, tblCompanies.Name FROM tblCompanies WHERE tblCompanies.PKId = '{" + UserCompanyGuid.ToString() + "}'";
-                IDataReader result = helper.ExecuteReader(connectionString, CommandType.Text, sqlSelectStr);
+                result = helper.ExecuteReader(connectionString, CommandType.Text, sqlSelectStr);
                 // If no row is found, the name stays "", and the root node is shown with empty
                 // text.
                 if (result.Read())
@@ -240,12 +241,13 @@ namespace TalriDor.Forms
                     // and returns "".
                     companyName = (string)result["Name"];
                 }
-                // The reader is closed only on success. If Read or the cast throws, it is left for
-                // the catch path.
+                // If Read or the cast throws, the catch path closes the reader.
                 result.Close();
             }
             catch (Exception e)
             {
+                if (result != null)
+                    result.Close();
                 ErrorMessageBoxForm msgboxForm = new ErrorMessageBoxForm();
                 msgboxForm.MsgCaption = this.Text;
                 msgboxForm.MsgText = "Грешка №105!\nГрешка при четене от базата данни!";
@@ -498,7 +500,7 @@ namespace TalriDor.Forms
                 return;
             }
             // Nodes with an empty Tag, the root and the protocol settings node, have no panel, so
-            // selecting them leaves the current panel open.
+            // selecting them opens none; BeforeSelect has already closed the current one.
             if (e.Node.Tag.ToString() == "")
             {
                 return;
