@@ -91,9 +91,9 @@ namespace SYNEVEL.Interop
             // accounts other than the installer's.
             try
             {
-                // The group is resolved by its English name "Users", which may not resolve on
-                // other system languages.
-                NTAccount account = new NTAccount("Users");
+                // The group is named by its well-known SID, which is the same on every system
+                // language.
+                SecurityIdentifier account = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
                 
                 // The rule is added to each file's existing ACL, not swapped in as a new ACL.
                 FileSecurity security = File.GetAccessControl(sourceMDF);
