@@ -22,10 +22,9 @@ namespace SYNEVEL.Database.SqlManagement
 
         public string QueryDbVersion()
         {
-            // The cast throws if the script returns a non-string value; null or empty results
-            // raise BadDatabaseVersion instead.
+            // A null, SQL NULL, non-string or empty result raises BadDatabaseVersion.
             object obj = context.Connection.ExecuteScalar(versionRetrievalScript);
-            string result = (string)obj;
+            string result = obj as string;
 
             if (!String.IsNullOrEmpty(result))
                 return result;
@@ -50,12 +49,12 @@ namespace SYNEVEL.Database.SqlManagement
         }
 
         /// <summary>
-        /// Matches on the file name ending, so a name of "Shop" matches "C:\data\Shop.mdf" but also
+        /// Matches on the whole file name, so a name of "Shop" matches "C:\data\Shop.mdf" but not
         /// "C:\data\MyShop.mdf"; a null name throws.
         /// </summary>
         private bool NameMatch(string dbName)
         {
-            return dbName.EndsWith(String.Format("{0}.mdf", name), StringComparison.InvariantCultureIgnoreCase);
+            return String.Equals(System.IO.Path.GetFileName(dbName.Replace('\\', '/')), String.Format("{0}.mdf", name), StringComparison.InvariantCultureIgnoreCase);
         }
     }
 }

@@ -37,9 +37,8 @@ namespace SYNEVEL.Database.Updates
                     transaction.Begin();
                     try
                     {
-                        // Relies on each step landing exactly on a version; if a script skips past
-                        // the required version, this loop keeps running scripts beyond it.
-                        while (currentVersion.CompareTo(requiredVersion) != 0) // update up-to required version
+                        // Stops once a step reaches the required version or goes past it.
+                        while (currentVersion.CompareTo(requiredVersion) < 0) // update up-to required version
                         {
                             TransformDatabase(db, currentVersion, newVersion, transaction);
 
