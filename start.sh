@@ -2,7 +2,7 @@
 # Starts the SQL Server replacement on the port of the program's settings (127.0.0.1,14330),
 # then TalriDor.exe under Mono (under Xvfb when there is no display).
 cd "$(dirname "$0")"
-bin=003_TalriDor/bin/Debug/net48
+bin=TalriDor/bin/Debug/net48
 mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 14330 "$bin/App_Data" &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
