@@ -8,7 +8,7 @@ namespace SYNEVEL.Database.Exceptions
     class DatabaseMissing : Exception
     {
         public DatabaseMissing()
-            : base(String.Format("Database does not exist."))
+            : base("Database does not exist.")
         { }
     }
 }
