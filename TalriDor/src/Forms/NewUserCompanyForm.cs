@@ -75,14 +75,14 @@ namespace TalriDor.Forms
             }
             else
             {
-                string str;
-                long num;
+                string sql;
+                long startInvoiceNumber;
                 string text;
-                long num2;
+                long protocolStartNumber;
                 try
                 {
                     text = this.textBoxStartInvoiceNumber.Text;
-                    num = Convert.ToInt64(text);
+                    startInvoiceNumber = Convert.ToInt64(text);
                 }
                 catch
                 {
@@ -90,7 +90,7 @@ namespace TalriDor.Forms
                     this.textBoxStartInvoiceNumber.Focus();
                     return;
                 }
-                if ((num <= 0L) || (num > 9999999999L))
+                if ((startInvoiceNumber <= 0L) || (startInvoiceNumber > 9999999999L))
                 {
                     MessageBox.Show(this, "Грешка! Номерът трябва да съдържа до 10 цифри!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.textBoxStartInvoiceNumber.Focus();
@@ -99,7 +99,7 @@ namespace TalriDor.Forms
                 try
                 {
                     text = this.textBoxProtocolStartNumber.Text;
-                    num2 = Convert.ToInt64(text);
+                    protocolStartNumber = Convert.ToInt64(text);
                 }
                 catch
                 {
@@ -107,7 +107,7 @@ namespace TalriDor.Forms
                     this.textBoxProtocolStartNumber.Focus();
                     return;
                 }
-                if ((num2 <= 0L) || (num2 > 9999999999L))
+                if ((protocolStartNumber <= 0L) || (protocolStartNumber > 9999999999L))
                 {
                     MessageBox.Show(this, "Грешка! Номерът трябва да съдържа до 10 цифри!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.textBoxProtocolStartNumber.Focus();
@@ -119,8 +119,8 @@ namespace TalriDor.Forms
                     string connectionString = Properties.Settings.Default.TalriDorDBConnectionString;
                     if (connectionString != null)
                     {
-                        bool flag = false;
-                        string str3 = "";
+                        bool saveFailed = false;
+                        string errorDetails = "";
                         this.UserCompanyGuid = Guid.NewGuid();
                         SqlConnection connection = new SqlConnection();
                         connection.ConnectionString = connectionString;
@@ -143,8 +143,8 @@ namespace TalriDor.Forms
                         SqlTransaction txn = connection.BeginTransaction();
                         try
                         {
-                            str = "INSERT INTO tblCompanies (PKId, Name, CompanyType, HeadQuaters, AddressCountry, AddressCity, AddressZip, AddressStreet, IdNumber, VatNumber, IsVATRegistered, IsPerson, Activities, Manager, LegalRegistration, CompanyCase, Address2Country, Address2City, Address2ZIP, Address2Street, EMail, URL, Phone, MobilePhone, Fax, Notes, Footnotes )VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', @Name, '', @AddressTown, @AddressCountry, @AddressTown, @AddressZip, @AddressStreet, @IdNumber, @VatNumber, " + (this.checkBoxIsVATRegistered.Checked ? "1" : "0") + ", 0, '', @Manager, '', '', '', '', '', '', '', '', '', '', '', '', '' )";
-                            ExecuteSql(connection, txn, str,
+                            sql = "INSERT INTO tblCompanies (PKId, Name, CompanyType, HeadQuaters, AddressCountry, AddressCity, AddressZip, AddressStreet, IdNumber, VatNumber, IsVATRegistered, IsPerson, Activities, Manager, LegalRegistration, CompanyCase, Address2Country, Address2City, Address2ZIP, Address2Street, EMail, URL, Phone, MobilePhone, Fax, Notes, Footnotes )VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', @Name, '', @AddressTown, @AddressCountry, @AddressTown, @AddressZip, @AddressStreet, @IdNumber, @VatNumber, " + (this.checkBoxIsVATRegistered.Checked ? "1" : "0") + ", 0, '', @Manager, '', '', '', '', '', '', '', '', '', '', '', '', '' )";
+                            ExecuteSql(connection, txn, sql,
                                 new SqlParameter("@Name", this.textBoxName.Text),
                                 new SqlParameter("@AddressTown", this.textBoxAddressTown.Text),
                                 new SqlParameter("@AddressCountry", this.textBoxAddressCountry.Text),
@@ -153,14 +153,14 @@ namespace TalriDor.Forms
                                 new SqlParameter("@IdNumber", this.textBoxIDNumber.Text),
                                 new SqlParameter("@VatNumber", this.textBoxVATIdNumber.Text),
                                 new SqlParameter("@Manager", this.textBoxManager.Text));
-                            str = "INSERT INTO tblUserCompanies (PKId, DefaultCompany) VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', 0 )";
-                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, str);
-                            int num3 = 0;
+                            sql = "INSERT INTO tblUserCompanies (PKId, DefaultCompany) VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', 0 )";
+                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, sql);
+                            int accountSortOrder = 0;
                             if (this.textBoxIBAN.Text != "")
                             {
-                                num3++;
-                                str = "INSERT INTO tblAccounts (PKId, CompanyId, SortOrder, IBAN, BIC, BankName, Currency, Notes) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', " + num3.ToString() + ", @IBAN, @BIC, @BankName, @Currency, '')";
-                                ExecuteSql(connection, txn, str,
+                                accountSortOrder++;
+                                sql = "INSERT INTO tblAccounts (PKId, CompanyId, SortOrder, IBAN, BIC, BankName, Currency, Notes) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', " + accountSortOrder.ToString() + ", @IBAN, @BIC, @BankName, @Currency, '')";
+                                ExecuteSql(connection, txn, sql,
                                     new SqlParameter("@IBAN", this.textBoxIBAN.Text),
                                     new SqlParameter("@BIC", this.textBoxBIC.Text),
                                     new SqlParameter("@BankName", this.textBoxBankName.Text),
@@ -168,40 +168,40 @@ namespace TalriDor.Forms
                             }
                             if (this.textBoxManager.Text != "")
                             {
-                                str = "INSERT INTO tblPersons (PKId, CompanyId, Name, EMail, Phone, MobilePhone, EGN, IdCard, UserCode, Notes, SortOrder) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', @Name, '', '', '', '', '', '', '', 1 )";
-                                ExecuteSql(connection, txn, str,
+                                sql = "INSERT INTO tblPersons (PKId, CompanyId, Name, EMail, Phone, MobilePhone, EGN, IdCard, UserCode, Notes, SortOrder) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', @Name, '', '', '', '', '', '', '', 1 )";
+                                ExecuteSql(connection, txn, sql,
                                     new SqlParameter("@Name", this.textBoxManager.Text));
                             }
-                            str = "INSERT INTO tblInvoiceBooks (PKId, UserCompanyId, Name, StartNumber, NextNumber, MaxNumber, DefaultBook, Notes) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', 'Серия 1', " + num.ToString() + ", " + num.ToString() + ", 9999999999, 1, '')";
-                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, str);
-                            str = "INSERT INTO tblCategories (PKId, UserCompanyId, SortOrder, Category, Description, DefaultCategory) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', 1, 'Обща', 'Обща категория', 1 )";
-                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, str);
-                            str = "INSERT INTO tblUserCompanyOptions (UserCompanyId, InvoiceVATTreatment, InvoiceDiscountTreatment, InvoiceUseItemCodes, InvoiceUseTaxableAmmount, InvoicePrintCopies, InvoiceFootnotes, InvoicePrintFootnotes, InvoicePayment, InvoiceCurrency, SupplierAuthorizedPersonName, SupplierAuthorizedPersonCode, SupplierMOLName, SupplierIBAN, InvoiceVATReason, InvoiceNotes) VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', " + (this.checkBoxIsVATRegistered.Checked ? "1" : "0") + ", 0, 0, 0, 0, '', 0, 0, 'BGN', @SupplierAuthorizedPersonName, '', '', @SupplierIBAN, '', '' )";
-                            ExecuteSql(connection, txn, str,
+                            sql = "INSERT INTO tblInvoiceBooks (PKId, UserCompanyId, Name, StartNumber, NextNumber, MaxNumber, DefaultBook, Notes) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', 'Серия 1', " + startInvoiceNumber.ToString() + ", " + startInvoiceNumber.ToString() + ", 9999999999, 1, '')";
+                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, sql);
+                            sql = "INSERT INTO tblCategories (PKId, UserCompanyId, SortOrder, Category, Description, DefaultCategory) VALUES ( '{" + Guid.NewGuid().ToString() + "}', '{" + this.UserCompanyGuid.ToString() + "}', 1, 'Обща', 'Обща категория', 1 )";
+                            adoHelper.ExecuteNonQuery(txn, CommandType.Text, sql);
+                            sql = "INSERT INTO tblUserCompanyOptions (UserCompanyId, InvoiceVATTreatment, InvoiceDiscountTreatment, InvoiceUseItemCodes, InvoiceUseTaxableAmmount, InvoicePrintCopies, InvoiceFootnotes, InvoicePrintFootnotes, InvoicePayment, InvoiceCurrency, SupplierAuthorizedPersonName, SupplierAuthorizedPersonCode, SupplierMOLName, SupplierIBAN, InvoiceVATReason, InvoiceNotes) VALUES ( '{" + this.UserCompanyGuid.ToString() + "}', " + (this.checkBoxIsVATRegistered.Checked ? "1" : "0") + ", 0, 0, 0, 0, '', 0, 0, 'BGN', @SupplierAuthorizedPersonName, '', '', @SupplierIBAN, '', '' )";
+                            ExecuteSql(connection, txn, sql,
                                 new SqlParameter("@SupplierAuthorizedPersonName", this.textBoxManager.Text),
                                 new SqlParameter("@SupplierIBAN", this.textBoxIBAN.Text));
                             txn.Commit();
                         }
-                        catch (Exception exception2)
+                        catch (Exception exception)
                         {
                             txn.Rollback();
-                            str3 = exception2.Message;
-                            flag = true;
+                            errorDetails = exception.Message;
+                            saveFailed = true;
                         }
                         finally
                         {
                             connection.Close();
                         }
                         this.Cursor = Cursors.Default;
-                        if (flag)
+                        if (saveFailed)
                         {
-                            ErrorMessageBoxForm form2 = new ErrorMessageBoxForm();
-                            form2.MsgCaption = this.Text;
-                            form2.MsgText = "Грешка №303!\nГрешка при записване в базата данни!";
-                            form2.MsgDetails = str3;
-                            form2.MsgIcon = MessageBoxIcon.Exclamation;
-                            form2.ShowDialog(this);
-                            form2.Dispose();
+                            ErrorMessageBoxForm form = new ErrorMessageBoxForm();
+                            form.MsgCaption = this.Text;
+                            form.MsgText = "Грешка №303!\nГрешка при записване в базата данни!";
+                            form.MsgDetails = errorDetails;
+                            form.MsgIcon = MessageBoxIcon.Exclamation;
+                            form.ShowDialog(this);
+                            form.Dispose();
                             base.DialogResult = DialogResult.Cancel;
                             this.Close();
                         }
@@ -222,7 +222,7 @@ namespace TalriDor.Forms
 
         private void EnableVAT()
         {
-            bool flag = this.checkBoxIsVATRegistered.Checked;
+            bool isVATRegistered = this.checkBoxIsVATRegistered.Checked;
         }
 
         protected override void Dispose(bool disposing)
