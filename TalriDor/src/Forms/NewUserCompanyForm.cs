@@ -77,12 +77,10 @@ namespace TalriDor.Forms
             {
                 string sql;
                 long startInvoiceNumber;
-                string text;
                 long protocolStartNumber;
                 try
                 {
-                    text = this.textBoxStartInvoiceNumber.Text;
-                    startInvoiceNumber = Convert.ToInt64(text);
+                    startInvoiceNumber = Convert.ToInt64(this.textBoxStartInvoiceNumber.Text);
                 }
                 catch
                 {
@@ -98,8 +96,7 @@ namespace TalriDor.Forms
                 }
                 try
                 {
-                    text = this.textBoxProtocolStartNumber.Text;
-                    protocolStartNumber = Convert.ToInt64(text);
+                    protocolStartNumber = Convert.ToInt64(this.textBoxProtocolStartNumber.Text);
                 }
                 catch
                 {
