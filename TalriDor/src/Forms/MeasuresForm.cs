@@ -526,13 +526,13 @@ namespace TalriDor.Forms
             isDeletingItem = true;
             tblMeasuresBindingSource.EndEdit();
             var rowView = (DataRowView) tblMeasuresBindingSource.Current;
-            int deletedMeasure = (int) rowView["SortOrder"];
+            int deletedMeasureNumber = (int) rowView["SortOrder"];
             for (int i = 0; i < dataSetMeasures.tblMeasures.Rows.Count; i++)
             {
                 // Fields of a row in Deleted state cannot be read, so those rows are skipped.
                 if (dataSetMeasures.tblMeasures.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    if ((int) dataSetMeasures.tblMeasures.Rows[i]["SortOrder"] > deletedMeasure)
+                    if ((int) dataSetMeasures.tblMeasures.Rows[i]["SortOrder"] > deletedMeasureNumber)
                     {
                         dataSetMeasures.tblMeasures.Rows[i]["SortOrder"] = ((int) dataSetMeasures.tblMeasures.Rows[i]["SortOrder"]) - 1;
                     }
@@ -586,21 +586,21 @@ namespace TalriDor.Forms
             tblMeasuresBindingSource.EndEdit();
             var currentRow = (DataRowView) tblMeasuresBindingSource.Current;
             int currentMeasureNumber = (int) currentRow["SortOrder"];
-            DataSetMeasures.tblMeasuresRow firstTblMeasuresRow = null;
+            DataSetMeasures.tblMeasuresRow measureRow = null;
             for (int i = 0; i < dataSetMeasures.tblMeasures.Rows.Count; i++)
             {
                 if (dataSetMeasures.tblMeasures.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    firstTblMeasuresRow = (DataSetMeasures.tblMeasuresRow) dataSetMeasures.tblMeasures.Rows[i];
+                    measureRow = (DataSetMeasures.tblMeasuresRow) dataSetMeasures.tblMeasures.Rows[i];
                     // The else-if keeps a row that was just given a new number from being changed
                     // again in the same pass.
-                    if (firstTblMeasuresRow.SortOrder == currentMeasureNumber)
+                    if (measureRow.SortOrder == currentMeasureNumber)
                     {
-                        firstTblMeasuresRow.SortOrder = currentMeasureNumber - 1;
+                        measureRow.SortOrder = currentMeasureNumber - 1;
                     }
-                    else if (firstTblMeasuresRow.SortOrder == (currentMeasureNumber - 1))
+                    else if (measureRow.SortOrder == (currentMeasureNumber - 1))
                     {
-                        firstTblMeasuresRow.SortOrder = currentMeasureNumber;
+                        measureRow.SortOrder = currentMeasureNumber;
                     }
                 }
             }
@@ -618,19 +618,19 @@ namespace TalriDor.Forms
             tblMeasuresBindingSource.EndEdit();
             var currentRow = (DataRowView) tblMeasuresBindingSource.Current;
             int currentMeasureNumber = (int) currentRow["SortOrder"];
-            DataSetMeasures.tblMeasuresRow firstTblMeasuresRow = null;
+            DataSetMeasures.tblMeasuresRow measureRow = null;
             for (int i = 0; i < dataSetMeasures.tblMeasures.Rows.Count; i++)
             {
                 if (dataSetMeasures.tblMeasures.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    firstTblMeasuresRow = (DataSetMeasures.tblMeasuresRow) dataSetMeasures.tblMeasures.Rows[i];
-                    if (firstTblMeasuresRow.SortOrder == currentMeasureNumber)
+                    measureRow = (DataSetMeasures.tblMeasuresRow) dataSetMeasures.tblMeasures.Rows[i];
+                    if (measureRow.SortOrder == currentMeasureNumber)
                     {
-                        firstTblMeasuresRow.SortOrder = currentMeasureNumber + 1;
+                        measureRow.SortOrder = currentMeasureNumber + 1;
                     }
-                    else if (firstTblMeasuresRow.SortOrder == (currentMeasureNumber + 1))
+                    else if (measureRow.SortOrder == (currentMeasureNumber + 1))
                     {
-                        firstTblMeasuresRow.SortOrder = currentMeasureNumber;
+                        measureRow.SortOrder = currentMeasureNumber;
                     }
                 }
             }
