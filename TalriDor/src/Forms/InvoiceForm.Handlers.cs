@@ -62,15 +62,15 @@ namespace TalriDor.Forms
             // The form edits a single invoice, so the header is always row 0 of tblInvoices.
             // EndEdit first pushes any pending bound-control value into that row.
             DataSetInvoice.tblInvoicesRow current = (DataSetInvoice.tblInvoicesRow) this.dataSetInvoice.tblInvoices.Rows[0];
-            string str = this.comboBoxInvoiceVATRate.Text;
+            string vatRate = this.comboBoxInvoiceVATRate.Text;
             this.tblInvoicesBindingSource.EndEdit();
-            DataSetInvoice.tblVATRatesRow row2 = null;
+            DataSetInvoice.tblVATRatesRow rateRow = null;
             for (int i = 0; i < this.dataSetInvoice.tblVATRates.Rows.Count; i++)
             {
-                row2 = (DataSetInvoice.tblVATRatesRow) this.dataSetInvoice.tblVATRates.Rows[i];
-                if (str == row2.VATRate)
+                rateRow = (DataSetInvoice.tblVATRatesRow) this.dataSetInvoice.tblVATRates.Rows[i];
+                if (vatRate == rateRow.VATRate)
                 {
-                    current.InvoiceVATPercent = row2.VATPercent;
+                    current.InvoiceVATPercent = rateRow.VATPercent;
                     break;
                 }
             }
@@ -84,8 +84,8 @@ namespace TalriDor.Forms
         /// </summary>
         private void comboBoxSupplierIBAN_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            string text = this.comboBoxSupplierIBAN.SelectedItem.ToString();
-            this.comboBoxSupplierIBAN.Text = text;
+            string iban = this.comboBoxSupplierIBAN.SelectedItem.ToString();
+            this.comboBoxSupplierIBAN.Text = iban;
             this.tblInvoicesBindingSource.EndEdit();
             DataSetInvoice.tblInvoicesRow current = (DataSetInvoice.tblInvoicesRow) this.dataSetInvoice.tblInvoices.Rows[0];
             DataSetAccounts accounts = new DataSetAccounts();
@@ -93,7 +93,7 @@ namespace TalriDor.Forms
             tableAdapter.FillByCompanyId(accounts.tblAccounts, this.UserCompanyGuid);
             for (int i = 0; i < accounts.tblAccounts.Rows.Count; i++)
             {
-                if (text == accounts.tblAccounts.Rows[i]["IBAN"].ToString())
+                if (iban == accounts.tblAccounts.Rows[i]["IBAN"].ToString())
                 {
                     current.SupplierBIC = accounts.tblAccounts.Rows[i]["BIC"].ToString();
                     current.SupplierBank = accounts.tblAccounts.Rows[i]["BankName"].ToString();
@@ -110,8 +110,8 @@ namespace TalriDor.Forms
         /// </summary>
         private void comboBoxSupplierSastavilName_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            string text = this.comboBoxSupplierSastavilName.SelectedItem.ToString();
-            this.comboBoxSupplierSastavilName.Text = text;
+            string personName = this.comboBoxSupplierSastavilName.SelectedItem.ToString();
+            this.comboBoxSupplierSastavilName.Text = personName;
             this.tblInvoicesBindingSource.EndEdit();
             DataRowView view = (DataRowView) this.tblInvoicesBindingSource.Current;
             DataSetPersons persons = new DataSetPersons();
@@ -119,7 +119,7 @@ namespace TalriDor.Forms
             tableAdapter.FillByCompanyId(persons.tblPersons, this.UserCompanyGuid);
             for (int i = 0; i < persons.tblPersons.Rows.Count; i++)
             {
-                if (persons.tblPersons.Rows[i]["Name"].ToString() == text)
+                if (persons.tblPersons.Rows[i]["Name"].ToString() == personName)
                 {
                     view["SupplierAuthorizedPersonCode"] = persons.tblPersons.Rows[i]["UserCode"].ToString();
                     break;
@@ -295,7 +295,7 @@ namespace TalriDor.Forms
             }
             if (this.WindowState == FormWindowState.Normal)
             {
-                TalriDor.Properties.Settings.Default.InvoiceFormWindowState = 0;
+                TalriDor.Properties.Settings.Default.InvoiceFormWindowState = (int)FormWindowState.Normal;
                 TalriDor.Properties.Settings.Default.InvoiceFormWindowLocation = this.Location;
                 TalriDor.Properties.Settings.Default.InvoiceFormWindowSize = this.Size;
             }
@@ -460,9 +460,9 @@ namespace TalriDor.Forms
             {
                 s = s.Substring(0, index + 1);
             }
-            decimal num3 = Convert.ToDecimal(s);
+            decimal amount = Convert.ToDecimal(s);
             DataSetInvoice.tblInvoicesRow current = (DataSetInvoice.tblInvoicesRow) this.dataSetInvoice.tblInvoices.Rows[0];
-            current.InvoiceDiscountAmmount = num3;
+            current.InvoiceDiscountAmmount = amount;
             this.tblInvoiceDetailsBindingSource.EndEdit();
             this.CalculateTotals();
         }
@@ -480,10 +480,10 @@ namespace TalriDor.Forms
             {
                 str = str.Substring(0, index + 1);
             }
-            decimal num2 = 0M;
+            decimal amount = 0M;
             try
             {
-                num2 = Convert.ToDecimal(str);
+                amount = Convert.ToDecimal(str);
             }
             catch
             {
@@ -492,7 +492,7 @@ namespace TalriDor.Forms
                 e.Cancel = true;
                 return;
             }
-            if (num2 < 0M)
+            if (amount < 0M)
             {
                 MessageBox.Show("Грешка! Невалидно число!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.textBoxInvoiceDiscountAmmount.Focus();
@@ -503,9 +503,9 @@ namespace TalriDor.Forms
         private void textBoxInvoiceDiscountPercent_Validated(object sender, EventArgs e)
         {
             string s = this.textBoxInvoiceDiscountPercent.Text;
-            double num2 = Convert.ToDouble(s);
+            double percent = Convert.ToDouble(s);
             DataSetInvoice.tblInvoicesRow current = (DataSetInvoice.tblInvoicesRow) this.dataSetInvoice.tblInvoices.Rows[0];
-            current.InvoiceDiscountPercent = num2;
+            current.InvoiceDiscountPercent = percent;
             this.tblInvoiceDetailsBindingSource.EndEdit();
             this.CalculateTotals();
         }
@@ -517,10 +517,10 @@ namespace TalriDor.Forms
         private void textBoxInvoiceDiscountPercent_Validating(object sender, CancelEventArgs e)
         {
             string s = this.textBoxInvoiceDiscountPercent.Text;
-            double num = 0.0;
+            double percent = 0.0;
             try
             {
-                num = Convert.ToDouble(s);
+                percent = Convert.ToDouble(s);
             }
             catch
             {
@@ -529,7 +529,7 @@ namespace TalriDor.Forms
                 e.Cancel = true;
                 return;
             }
-            if ((num < 0.0) || (num > 100.0))
+            if ((percent < 0.0) || (percent > 100.0))
             {
                 MessageBox.Show("Грешка! Невалидно число!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.textBoxInvoiceDiscountPercent.Focus();
@@ -550,22 +550,22 @@ namespace TalriDor.Forms
             }
             this.tblInvoiceDetailsBindingSource.EndEdit();
             DataRowView current = (DataRowView) this.tblInvoiceDetailsBindingSource.Current;
-            // num is read once before the loop. Comparing each row against this fixed value keeps
+            // lineItemNum is read once before the loop. Comparing each row against this fixed value keeps
             // the two rows from swapping back when the loop reaches the second one.
-            int num = (int) current["LineItemNum"];
-            DataSetInvoice.tblInvoiceDetailsRow row2 = null;
+            int lineItemNum = (int) current["LineItemNum"];
+            DataSetInvoice.tblInvoiceDetailsRow row = null;
             for (int i = 0; i < this.dataSetInvoice.tblInvoiceDetails.Rows.Count; i++)
             {
                 if (this.dataSetInvoice.tblInvoiceDetails.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    row2 = (DataSetInvoice.tblInvoiceDetailsRow) this.dataSetInvoice.tblInvoiceDetails.Rows[i];
-                    if (row2.LineItemNum == num)
+                    row = (DataSetInvoice.tblInvoiceDetailsRow) this.dataSetInvoice.tblInvoiceDetails.Rows[i];
+                    if (row.LineItemNum == lineItemNum)
                     {
-                        row2.LineItemNum = num + 1;
+                        row.LineItemNum = lineItemNum + 1;
                     }
-                    else if (row2.LineItemNum == (num + 1))
+                    else if (row.LineItemNum == (lineItemNum + 1))
                     {
-                        row2.LineItemNum = num;
+                        row.LineItemNum = lineItemNum;
                     }
                 }
             }
@@ -586,20 +586,20 @@ namespace TalriDor.Forms
             }
             this.tblInvoiceDetailsBindingSource.EndEdit();
             DataRowView current = (DataRowView) this.tblInvoiceDetailsBindingSource.Current;
-            int num = (int) current["LineItemNum"];
-            DataSetInvoice.tblInvoiceDetailsRow row2 = null;
+            int lineItemNum = (int) current["LineItemNum"];
+            DataSetInvoice.tblInvoiceDetailsRow row = null;
             for (int i = 0; i < this.dataSetInvoice.tblInvoiceDetails.Rows.Count; i++)
             {
                 if (this.dataSetInvoice.tblInvoiceDetails.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    row2 = (DataSetInvoice.tblInvoiceDetailsRow) this.dataSetInvoice.tblInvoiceDetails.Rows[i];
-                    if (row2.LineItemNum == num)
+                    row = (DataSetInvoice.tblInvoiceDetailsRow) this.dataSetInvoice.tblInvoiceDetails.Rows[i];
+                    if (row.LineItemNum == lineItemNum)
                     {
-                        row2.LineItemNum = num - 1;
+                        row.LineItemNum = lineItemNum - 1;
                     }
-                    else if (row2.LineItemNum == (num - 1))
+                    else if (row.LineItemNum == (lineItemNum - 1))
                     {
-                        row2.LineItemNum = num;
+                        row.LineItemNum = lineItemNum;
                     }
                 }
             }
