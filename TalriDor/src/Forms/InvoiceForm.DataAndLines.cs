@@ -94,14 +94,14 @@ namespace TalriDor.Forms
                 // returns false.
                 Conn.Close();
                 this.Cursor = Cursors.Default;
-                ErrorMessageBoxForm frm1 = new ErrorMessageBoxForm();
-                frm1.MsgCaption = this.Text;
-                frm1.MsgText = "Грешка №202!\n" +
+                ErrorMessageBoxForm frm = new ErrorMessageBoxForm();
+                frm.MsgCaption = this.Text;
+                frm.MsgText = "Грешка №202!\n" +
                     "Грешка при зареждането на фактурата!";
-                frm1.MsgDetails = ex.Message;
-                frm1.MsgIcon = MessageBoxIcon.Exclamation;
-                frm1.ShowDialog(this);
-                frm1.Dispose();
+                frm.MsgDetails = ex.Message;
+                frm.MsgIcon = MessageBoxIcon.Exclamation;
+                frm.ShowDialog(this);
+                frm.Dispose();
                 return false;
             }
 
@@ -716,12 +716,12 @@ namespace TalriDor.Forms
                 (DataGridViewComboBoxColumn)this.dataGridView1.Columns["unitOfMeasureDataGridViewComboBoxColumn"];
             dgvcbc.Items.Clear();
 
-            DataTable dt1 = this.dataSetMeasures.tblMeasures;
+            DataTable dtMeasures = this.dataSetMeasures.tblMeasures;
             // The unit list starts with the company's measures. Units already used on lines are
             // then added, so existing rows display even when their unit is no longer a known
             // measure.
-            for (int i = 0; i < dt1.Rows.Count; i++)
-                dgvcbc.Items.Add(dt1.Rows[i]["Measure"].ToString());
+            for (int i = 0; i < dtMeasures.Rows.Count; i++)
+                dgvcbc.Items.Add(dtMeasures.Rows[i]["Measure"].ToString());
 
             DataTable dt = dataSetInvoice.tblInvoiceDetails;
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -752,10 +752,10 @@ namespace TalriDor.Forms
                 decimal UnitPrice = (decimal)CellUnitPrice.Value;
                 // The unit price is kept to 8 decimals and the line subtotal to 2. Example: 3 ×
                 // 1.115 = 3.345, which becomes 3.35.
-                decimal UnitPrice1 = decimal.Round(UnitPrice, 8, MidpointRounding.AwayFromZero);
-                decimal Subtotal = (decimal)Quantity * UnitPrice1;
+                decimal RoundedUnitPrice = decimal.Round(UnitPrice, 8, MidpointRounding.AwayFromZero);
+                decimal Subtotal = (decimal)Quantity * RoundedUnitPrice;
                 Subtotal = decimal.Round(Subtotal, 2, MidpointRounding.AwayFromZero);
-                CellUnitPrice.Value = UnitPrice1;
+                CellUnitPrice.Value = RoundedUnitPrice;
                 CellLineItemSubtotal.Value = Subtotal;
 
                 CalculateTotals();

@@ -359,7 +359,7 @@ namespace TalriDor.Forms
 					currenciesRow = (DataSetInvoice.tblCurrenciesRow)dataSetInvoice.tblCurrencies.Rows[i];
 					if ( currenciesRow.CurrencyCode == optionsRow.InvoiceCurrency )
 					{
-						invoiceCurrencyRate = (double)currenciesRow.CurrencyRate;
+						invoiceCurrencyRate = currenciesRow.CurrencyRate;
 						break;
 					}
 				}
