@@ -477,7 +477,7 @@ namespace TalriDor
             this.toolStripButtonProducts.Name = "toolStripButtonProducts";
             this.toolStripButtonProducts.Size = new System.Drawing.Size(23, 22);
             this.toolStripButtonProducts.Text = "Стоки и услуги";
-            this.toolStripButtonProducts.Click += new System.EventHandler(this.toolStripButtonCategories_Click);
+            this.toolStripButtonProducts.Click += new System.EventHandler(this.toolStripButtonProducts_Click);
             // 
             // splitContainerMain
             // 
@@ -646,7 +646,7 @@ namespace TalriDor
             this.taskItemProducts.Text = "Стоки и услуги";
             this.taskItemProducts.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.taskItemProducts.UseVisualStyleBackColor = false;
-            this.taskItemProducts.Click += new System.EventHandler(this.taskItemCategories_Click);
+            this.taskItemProducts.Click += new System.EventHandler(this.taskItemProducts_Click);
             // 
             // expandoSettings
             // 

@@ -311,7 +311,7 @@ namespace TalriDor
             form.ShowDialog(this);
             form.Dispose();
         }
-        private void taskItemCategories_Click(object sender, EventArgs e)
+        private void taskItemProducts_Click(object sender, EventArgs e)
         {
             Products();
         }
@@ -337,7 +337,7 @@ namespace TalriDor
             form.Dispose();
         }
 
-        private void toolStripButtonCategories_Click(object sender, EventArgs e)
+        private void toolStripButtonProducts_Click(object sender, EventArgs e)
         {
             Products();
         }
