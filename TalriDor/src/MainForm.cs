@@ -42,11 +42,11 @@ namespace TalriDor
 
             switch (state)
             {
-                case 0:
+                case (int)FormWindowState.Normal:
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     break;
-                case 2:
+                case (int)FormWindowState.Maximized:
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
