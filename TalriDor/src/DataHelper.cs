@@ -113,8 +113,7 @@ namespace TalriDor
         {
             string providerAssemblyQualifiedName = "SYNEVEL.ApplicationBlocks.Data";
             string providerTypeName = "SYNEVEL.ApplicationBlocks.Data.SqlServer";
-            AdoHelper ado = AdoHelper.CreateHelper(providerAssemblyQualifiedName, providerTypeName);
-            return ado;
+            return AdoHelper.CreateHelper(providerAssemblyQualifiedName, providerTypeName);
         }
 
 
