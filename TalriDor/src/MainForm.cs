@@ -42,11 +42,11 @@ namespace TalriDor
 
             switch (state)
             {
-                case 0:
+                case (int)FormWindowState.Normal:
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     break;
-                case 2:
+                case (int)FormWindowState.Maximized:
                     this.Size = Properties.Settings.Default.MainFormWindowSize;
                     this.Location = Properties.Settings.Default.MainFormWindowLocation;
                     this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -311,7 +311,7 @@ namespace TalriDor
             form.ShowDialog(this);
             form.Dispose();
         }
-        private void taskItemCategories_Click(object sender, EventArgs e)
+        private void taskItemProducts_Click(object sender, EventArgs e)
         {
             Products();
         }
@@ -337,7 +337,7 @@ namespace TalriDor
             form.Dispose();
         }
 
-        private void toolStripButtonCategories_Click(object sender, EventArgs e)
+        private void toolStripButtonProducts_Click(object sender, EventArgs e)
         {
             Products();
         }
