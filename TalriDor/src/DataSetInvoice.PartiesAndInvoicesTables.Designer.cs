@@ -14,22 +14,22 @@ namespace TalriDor {
             public event tblPartiesRowChangeEventHandler tblPartiesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bf += value;
+                    this.tblPartiesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bf -= value;
+                    this.tblPartiesRowDeletingEvent -= value;
                 }
             }
 
             public event tblPartiesRowChangeEventHandler tblPartiesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bg += value;
+                    this.tblPartiesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bg -= value;
+                    this.tblPartiesRowDeletedEvent -= value;
                 }
             }
 
@@ -147,32 +147,32 @@ namespace TalriDor {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.be != null)) {
-                    this.be(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
+                if ((this.tblPartiesRowChangedEvent != null)) {
+                    this.tblPartiesRowChangedEvent(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bd != null)) {
-                    this.bd(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
+                if ((this.tblPartiesRowChangingEvent != null)) {
+                    this.tblPartiesRowChangingEvent(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bg != null)) {
-                    this.bg(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
+                if ((this.tblPartiesRowDeletedEvent != null)) {
+                    this.tblPartiesRowDeletedEvent(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bf != null)) {
-                    this.bf(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
+                if ((this.tblPartiesRowDeletingEvent != null)) {
+                    this.tblPartiesRowDeletingEvent(this, new tblPartiesRowChangeEvent(((tblPartiesRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1255,13 +1255,13 @@ namespace TalriDor {
             
             private global::System.Data.DataColumn columnIsVATRegistered;
             
-            private tblPartiesRowChangeEventHandler bd;
+            private tblPartiesRowChangeEventHandler tblPartiesRowChangingEvent;
             
-            private tblPartiesRowChangeEventHandler be;
+            private tblPartiesRowChangeEventHandler tblPartiesRowChangedEvent;
             
-            private tblPartiesRowChangeEventHandler bf;
+            private tblPartiesRowChangeEventHandler tblPartiesRowDeletingEvent;
             
-            private tblPartiesRowChangeEventHandler bg;
+            private tblPartiesRowChangeEventHandler tblPartiesRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPartiesDataTable() {
@@ -1359,22 +1359,22 @@ namespace TalriDor {
             public event tblPartiesRowChangeEventHandler tblPartiesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bd += value;
+                    this.tblPartiesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bd -= value;
+                    this.tblPartiesRowChangingEvent -= value;
                 }
             }
             
             public event tblPartiesRowChangeEventHandler tblPartiesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.be += value;
+                    this.tblPartiesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.be -= value;
+                    this.tblPartiesRowChangedEvent -= value;
                 }
             }
         }
