@@ -111,9 +111,9 @@ namespace TalriDor
         /// </summary>
         public static AdoHelper GetAdoHelper()
         {
-            string providerAssemblyQualifiedName = "SYNEVEL.ApplicationBlocks.Data";
+            string providerAssemblyName = "SYNEVEL.ApplicationBlocks.Data";
             string providerTypeName = "SYNEVEL.ApplicationBlocks.Data.SqlServer";
-            return AdoHelper.CreateHelper(providerAssemblyQualifiedName, providerTypeName);
+            return AdoHelper.CreateHelper(providerAssemblyName, providerTypeName);
         }
 
 

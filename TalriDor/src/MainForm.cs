@@ -386,7 +386,7 @@ namespace TalriDor
                 Forms.ErrorMessageBoxForm err = new Forms.ErrorMessageBoxForm();
                 err.MsgCaption = this.Text;
                 err.MsgText = "Грешка №107!\nГрешка при отварянe на сайта!";
-                err.MsgDetails = ex.Message; ;
+                err.MsgDetails = ex.Message;
                 err.MsgIcon = MessageBoxIcon.Exclamation;
                 err.ShowDialog(this);
                 err.Dispose();
